@@ -1,0 +1,42 @@
+using System;
+using System.Windows;
+
+using CRMOutlookAddIn.Interface;
+using CRMOutlookAddIn.Interface.GUI;
+
+namespace CRMOutlookAddIn.FormControls
+{
+    /// <summary>
+    /// Interaction logic for About.xaml
+    /// </summary>
+    public partial class About : WindowBase
+    {
+        public About()
+        {
+            InitializeComponent();
+
+            Title = AboutWindow.Title.Label;
+
+            this.iClose.Content = AboutWindow.Close.Label;
+            // The version shown is a fixed literal, so it does not follow the assembly version and
+            // has to be edited here to change.
+            this.iVersion.Content = String.Format("Version {0}", "7.53");
+        }
+
+        private void Form_Closed(object sender, EventArgs e)
+        {
+            // VersionUpdate passes true here instead of false.
+            Manager.RemoveWindow(this, false);
+        }
+
+        private void Hyperlink_Click(object sender, RoutedEventArgs e)
+        {
+            System.Diagnostics.Process.Start("https://www.vendor-site.example");
+        }
+        
+        private void Close_Click(object sender, RoutedEventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

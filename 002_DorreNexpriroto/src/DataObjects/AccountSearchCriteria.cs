@@ -1,0 +1,40 @@
+using System.Xml.Serialization;
+using DorreNex.priroto.CrmObjectManager;
+using DorreNex.priroto.CrmAccountManager;
+using DorreNex.priroto.CrmAccountTypeManager;
+using DorreNex.priroto.CrmCompanyManager;
+using DorreNex.priroto.CrmContactManager;
+using DorreNex.priroto.CrmCustomFieldManager;
+using DorreNex.priroto.CrmCustomFieldTypeManager;
+using DorreNex.priroto.CrmEmptyReferenceManager;
+using DorreNex.priroto.CrmLeadManager;
+using DorreNex.priroto.CrmMonsterMindManager;
+using DorreNex.priroto.CrmPotentialManager;
+using DorreNex.priroto.CrmProductManager;
+using DorreNex.priroto.CrmQAManager;
+using DorreNex.priroto.CrmQuoteManager;
+using DorreNex.priroto.CrmInvoiceManager;
+using DorreNex.priroto.CrmSecurityManager;
+using DorreNex.priroto.CrmSoftDeleteManager;
+using DorreNex.priroto.CrmSurveyManager;
+using DorreNex.priroto.CrmUserManager;
+using DorreNex.priroto.CrmWalletshareManager;
+
+namespace DorreNex.priroto.DataObjects
+{
+    /// <summary>
+    /// Search criteria for accounts. A field name is matched against a value, and results are paged
+    /// by limit and offset.
+    /// </summary>
+    public class AccountSearchCriteria
+    {
+        public string field;
+        /// <summary>
+        /// Limit and offset are nullable here, so leaving them unset is a different state from
+        /// passing 0.
+        /// </summary>
+        public int? limit;
+        public int? offset;
+        public string value;
+    }
+}

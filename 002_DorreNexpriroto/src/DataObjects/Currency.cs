@@ -1,0 +1,40 @@
+using System.Xml.Serialization;
+using DorreNex.priroto.CrmObjectManager;
+using DorreNex.priroto.CrmAccountManager;
+using DorreNex.priroto.CrmAccountTypeManager;
+using DorreNex.priroto.CrmCompanyManager;
+using DorreNex.priroto.CrmContactManager;
+using DorreNex.priroto.CrmCustomFieldManager;
+using DorreNex.priroto.CrmCustomFieldTypeManager;
+using DorreNex.priroto.CrmEmptyReferenceManager;
+using DorreNex.priroto.CrmLeadManager;
+using DorreNex.priroto.CrmMonsterMindManager;
+using DorreNex.priroto.CrmPotentialManager;
+using DorreNex.priroto.CrmProductManager;
+using DorreNex.priroto.CrmQAManager;
+using DorreNex.priroto.CrmQuoteManager;
+using DorreNex.priroto.CrmInvoiceManager;
+using DorreNex.priroto.CrmSecurityManager;
+using DorreNex.priroto.CrmSoftDeleteManager;
+using DorreNex.priroto.CrmSurveyManager;
+using DorreNex.priroto.CrmUserManager;
+using DorreNex.priroto.CrmWalletshareManager;
+
+namespace DorreNex.priroto.DataObjects
+{
+    /// <summary>
+    /// Currency, with a conversion rate and a flag that marks the default currency.
+    /// </summary>
+    public class Currency
+    {
+        public string code;
+        public bool @default;
+        public int id;
+        public string name;
+        /// <summary>
+        /// The rate is a float, so conversions can carry rounding error.
+        /// </summary>
+        public float rate;
+        public string symbol;
+    }
+}

@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+using DorreNex.priroto.CrmObjectManager;
+using DorreNex.priroto.CrmAccountManager;
+using DorreNex.priroto.CrmAccountTypeManager;
+using DorreNex.priroto.CrmCompanyManager;
+using DorreNex.priroto.CrmContactManager;
+using DorreNex.priroto.CrmCustomFieldManager;
+using DorreNex.priroto.CrmCustomFieldTypeManager;
+using DorreNex.priroto.CrmEmptyReferenceManager;
+using DorreNex.priroto.CrmLeadManager;
+using DorreNex.priroto.CrmMonsterMindManager;
+using DorreNex.priroto.CrmPotentialManager;
+using DorreNex.priroto.CrmProductManager;
+using DorreNex.priroto.CrmQAManager;
+using DorreNex.priroto.CrmQuoteManager;
+using DorreNex.priroto.CrmInvoiceManager;
+using DorreNex.priroto.CrmSecurityManager;
+using DorreNex.priroto.CrmSoftDeleteManager;
+using DorreNex.priroto.CrmSurveyManager;
+using DorreNex.priroto.CrmUserManager;
+using DorreNex.priroto.CrmWalletshareManager;
+
+namespace DorreNex.priroto.DataObjects
+{
+    /// <summary>
+    /// Portal login account for a contact. It holds the password as a hash and a salt, not as plain
+    /// text.
+    /// </summary>
+    public class PortalUserInfo
+    {
+        public bool admin;
+        public int contact_id;
+        public string login;
+        public string pwd_hash;
+        public string pwd_salt;
+    }
+}

@@ -1,0 +1,38 @@
+using System.Xml.Serialization;
+using DorreNex.priroto.CrmObjectManager;
+using DorreNex.priroto.CrmAccountManager;
+using DorreNex.priroto.CrmAccountTypeManager;
+using DorreNex.priroto.CrmCompanyManager;
+using DorreNex.priroto.CrmContactManager;
+using DorreNex.priroto.CrmCustomFieldManager;
+using DorreNex.priroto.CrmCustomFieldTypeManager;
+using DorreNex.priroto.CrmEmptyReferenceManager;
+using DorreNex.priroto.CrmLeadManager;
+using DorreNex.priroto.CrmMonsterMindManager;
+using DorreNex.priroto.CrmPotentialManager;
+using DorreNex.priroto.CrmProductManager;
+using DorreNex.priroto.CrmQAManager;
+using DorreNex.priroto.CrmQuoteManager;
+using DorreNex.priroto.CrmInvoiceManager;
+using DorreNex.priroto.CrmSecurityManager;
+using DorreNex.priroto.CrmSoftDeleteManager;
+using DorreNex.priroto.CrmSurveyManager;
+using DorreNex.priroto.CrmUserManager;
+using DorreNex.priroto.CrmWalletshareManager;
+
+namespace DorreNex.priroto.DataObjects
+{
+    /// <summary>
+    /// Login data for a customer portal, by username or email. The password is plain text.
+    /// </summary>
+    public class PortalUserLoginDetails
+    {
+        public string email;
+        public string password;
+        /// <summary>
+        /// portal_id is nullable, so a login can name no portal.
+        /// </summary>
+        public int? portal_id;
+        public string username;
+    }
+}
