@@ -93,7 +93,7 @@ namespace CRMOutlookAddIn.FormControls
                     }
                     else
                     {
-                        SetLock(true, iConfig);
+                        SetLock(true, new UIElement[] { iConfig });
                     }
 
                     GUI.Manager.HandleError(task.Error);

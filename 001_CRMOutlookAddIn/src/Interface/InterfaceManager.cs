@@ -626,19 +626,19 @@ namespace CRMOutlookAddIn.Interface
                 case "Projects":
                     LockDown();
                     WindowShow(new SearchPopUp(typeof(ProjectData), windowIndex, item.UserProperties, GUI.TabNewMailMessage.ProjectsText,
-                                ShowMultipleRowFields: true, CheckPreserved: true));
+                                true, true));
                     break;
 
                 case "Quotes":
                     LockDown();
                     WindowShow(new SearchPopUp(typeof(QuoteData), windowIndex, item.UserProperties, GUI.TabNewMailMessage.QuotesText,
-                                ShowMultipleRowFields: true, CheckPreserved: true));
+                                true, true));
                     break;
 
                 case "Potentials":
                     LockDown();
                     WindowShow(new SearchPopUp(typeof(PotentialData), windowIndex, item.UserProperties, GUI.TabNewMailMessage.PotentialsText,
-                                ShowMultipleRowFields: true, CheckPreserved: true));
+                                true, true));
                     break;
             }
         }
@@ -676,7 +676,7 @@ namespace CRMOutlookAddIn.Interface
                 case "Projects":
                     LockDown();
                     WindowShow(new SearchPopUp(typeof(ProjectData), windowIndex, item.UserProperties, GUI.TabAppointment.ProjectsText,
-                                ShowMultipleRowFields: true, CheckPreserved: true));
+                                true, true));
                     break;
 
                 case "Potentials":

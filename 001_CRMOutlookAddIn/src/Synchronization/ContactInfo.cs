@@ -133,6 +133,49 @@ namespace CRMOutlookAddIn.Synchronization
 
         public OutlookWindow(string id, int windowIndex) { ID = id; WindowIndex = windowIndex; }
 
+        /// <summary>
+        /// Follows the window and its mail, and queues the searches that show the item's CRM
+        /// bindings on its ribbon: all six kinds for an appointment, projects, potentials and
+        /// quotes for a mail.
+        /// </summary>
+        public void Initialize(Microsoft.Office.Interop.Outlook.Inspector inspector)
+        {
+            Inspector = inspector;
+            Event = (Microsoft.Office.Interop.Outlook.InspectorEvents_10_Event)inspector;
+            Event.Close += Inspector_Close;
+
+            iConfig = Settings.Default.LoadConfig();
+            iAccountsRelations = iConfig.CrmSettings.AccountsRelations;
+
+            object item = inspector.CurrentItem;
+            Microsoft.Office.Interop.Outlook.UserProperties userProperties;
+            string[] searchNames;
+            if (item is Microsoft.Office.Interop.Outlook.MailItem)
+            {
+                Mail = (Microsoft.Office.Interop.Outlook.MailItem)item;
+                Mail.PropertyChange += Mail_PropertyChange;
+                ContactInfo.SetItems(GetEmails(Mail));
+
+                userProperties = Mail.UserProperties;
+                searchNames = new string[] { "ProjectData", "PotentialData", "QuoteData" };
+            }
+            else if (item is Microsoft.Office.Interop.Outlook.AppointmentItem)
+            {
+                userProperties = ((Microsoft.Office.Interop.Outlook.AppointmentItem)item).UserProperties;
+                searchNames = new string[] { "AccountData", "ContactData", "WalletShareData", "ProjectData", "PotentialData", "QuoteData" };
+            }
+            else
+            {
+                return;
+            }
+
+            bool offline = !Interface.GUI.Manager.Connected;
+            Search.SearchArgs[] searchArgs = searchNames
+                .Select(name => new Search.SearchArgs(iAccountsRelations, "OutlookWindow", userProperties, Search.SearchType.Id, offline, WindowIndex))
+                .ToArray();
+            Search.SearchManager.AddSearch(searchNames, searchArgs, searchNames.Length);
+        }
+
         #region Events
         /// <summary>
         /// Only changes to To rebuild the slots, so Cc and Bcc recipients are never offered.

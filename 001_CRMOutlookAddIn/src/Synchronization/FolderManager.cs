@@ -122,6 +122,23 @@ namespace CRMOutlookAddIn.Synchronization
             }
         }
 
+        /// <summary>
+        /// Pushes calendar adds, changes and deletes to the CRM. Runs on every login, so the
+        /// handlers are removed before they are added; with no calendar set there is nothing to
+        /// follow.
+        /// </summary>
+        public static void StartHooks()
+        {
+            if (CalendarItems == null) { return; }
+
+            CalendarItems.ItemAdd -= CaledarItem_Add;
+            CalendarItems.ItemAdd += CaledarItem_Add;
+            CalendarItems.ItemChange -= CalendarItem_Change;
+            CalendarItems.ItemChange += CalendarItem_Change;
+            CalendarFolder.BeforeItemMove -= CalendarItem_move;
+            CalendarFolder.BeforeItemMove += CalendarItem_move;
+        }
+
         private static void CaledarItem_Add(object item)
         {
             SetHook(item as AppointmentItem, false);
