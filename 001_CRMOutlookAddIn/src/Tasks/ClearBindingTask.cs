@@ -17,7 +17,7 @@ namespace CRMOutlookAddIn.Tasks
     {
         public ClearBindingTask()
         {
-            TaskType = TaskType.SingleTask;
+            TaskType = TaskType.Instant;
         }
 
         public override void Work()

@@ -14,7 +14,7 @@ namespace CRMOutlookAddIn.Tasks
     {
         public ProcessOldFilesTask()
         {
-            TaskType = TaskType.SingleTask;
+            TaskType = TaskType.Instant;
         }
 
         public override void Work()

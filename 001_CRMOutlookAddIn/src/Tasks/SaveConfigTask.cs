@@ -16,7 +16,7 @@ namespace CRMOutlookAddIn.Tasks
     {
         public SaveConfigTask()
         {
-            TaskType = TaskType.SingleTask;
+            TaskType = TaskType.Instant;
         }
 
         public override void Work()
