@@ -4,15 +4,6 @@ namespace DorreNex.priroto.CrmQAManager {
     public class QAManagerPortTypeClient : System.ServiceModel.ClientBase<QAManagerPortType>, QAManagerPortType {
         public QAManagerPortTypeClient() {
         }
-        public QAManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        public QAManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        public QAManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
         public QAManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -971,18 +971,6 @@ namespace DorreNex.priroto.CrmQuoteManager {
         public quoteManagerPortTypeClient() {
         }
         
-        public quoteManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public quoteManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public quoteManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public quoteManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -8,18 +8,6 @@ namespace DorreNex.priroto.CrmReceiptManager {
         public receiptManagerPortTypeClient() {
         }
         
-        public receiptManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public receiptManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public receiptManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public receiptManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
