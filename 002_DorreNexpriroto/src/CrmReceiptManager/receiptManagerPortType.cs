@@ -11,9 +11,6 @@ namespace DorreNex.priroto.CrmReceiptManager {
         DorreNex.priroto.CrmReceiptManager.Receipt createReceipt(DorreNex.priroto.CrmReceiptManager.CrmIntegrationWebserviceSession session, DorreNex.priroto.CrmReceiptManager.Receipt receipt);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://integration-test.service-host.example/CrmIntegrationWebservice/service.php?class=receiptManager&method=createReceipt", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DorreNex.priroto.CrmReceiptManager.ReceiptRow))]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="createReceiptReturn")]
         System.Threading.Tasks.Task<DorreNex.priroto.CrmReceiptManager.Receipt> createReceiptAsync(DorreNex.priroto.CrmReceiptManager.CrmIntegrationWebserviceSession session, DorreNex.priroto.CrmReceiptManager.Receipt receipt);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://integration-test.service-host.example/CrmIntegrationWebservice/service.php?class=receiptManager&method=deleteReceipt", ReplyAction="*")]
@@ -23,9 +20,6 @@ namespace DorreNex.priroto.CrmReceiptManager {
         bool deleteReceipt(DorreNex.priroto.CrmReceiptManager.CrmIntegrationWebserviceSession session, int receipt_id);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://integration-test.service-host.example/CrmIntegrationWebservice/service.php?class=receiptManager&method=deleteReceipt", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DorreNex.priroto.CrmReceiptManager.ReceiptRow))]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="deleteReceiptReturn")]
         System.Threading.Tasks.Task<bool> deleteReceiptAsync(DorreNex.priroto.CrmReceiptManager.CrmIntegrationWebserviceSession session, int receipt_id);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://integration-test.service-host.example/CrmIntegrationWebservice/service.php?class=receiptManager&method=updateReceipt", ReplyAction="*")]
@@ -35,9 +29,6 @@ namespace DorreNex.priroto.CrmReceiptManager {
         DorreNex.priroto.CrmReceiptManager.Receipt updateReceipt(DorreNex.priroto.CrmReceiptManager.CrmIntegrationWebserviceSession session, DorreNex.priroto.CrmReceiptManager.Receipt receipt);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://integration-test.service-host.example/CrmIntegrationWebservice/service.php?class=receiptManager&method=updateReceipt", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DorreNex.priroto.CrmReceiptManager.ReceiptRow))]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="updateReceiptReturn")]
         System.Threading.Tasks.Task<DorreNex.priroto.CrmReceiptManager.Receipt> updateReceiptAsync(DorreNex.priroto.CrmReceiptManager.CrmIntegrationWebserviceSession session, DorreNex.priroto.CrmReceiptManager.Receipt receipt);
     }
 }
