@@ -493,51 +493,6 @@ namespace DorreNex.priroto.CrmEmailManager {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="https://dorrenex.fi/CrmIntegrationWebservice")]
-    public interface emailManagerPortType {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/createEmail", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        Email createEmail(CrmIntegrationWebserviceSession session, Email email);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getActiveEmailCustomFields", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        CustomField[] getActiveEmailCustomFields(CrmIntegrationWebserviceSession session);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getEmailCustomFields", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        CustomField[] getEmailCustomFields(CrmIntegrationWebserviceSession session, int eid);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getEmailTemplates", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        EmailTemplate[] getEmailTemplates(CrmIntegrationWebserviceSession session, bool with_content);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/insertTrackedCampaign", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool insertTrackedCampaign(CrmIntegrationWebserviceSession session, int mailing_id, int campaign_id, string campaign_external_name, string sent_at);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/sendEmailTemplate", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool sendEmailTemplate(CrmIntegrationWebserviceSession session, int template_id, string address, string vars);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/sendMergedEmailTemplate", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool sendMergedEmailTemplate(CrmIntegrationWebserviceSession session, int template_id, string address, string types);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/trackEmailHit", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool trackEmailHit(CrmIntegrationWebserviceSession session, int mailing_id, int campaign_id, int contact_id, string read_time);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/trackEmailLink", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool trackEmailLink(CrmIntegrationWebserviceSession session, int mailing_id, int campaign_id, int contact_id, string link_url, string read_time);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/updateEmailCustomFields", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool updateEmailCustomFields(CrmIntegrationWebserviceSession session, int eid, CustomField[] fields);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface emailManagerPortTypeChannel : DorreNex.priroto.CrmEmailManager.emailManagerPortType, System.ServiceModel.IClientChannel {
     }
     
@@ -546,18 +501,6 @@ namespace DorreNex.priroto.CrmEmailManager {
     public partial class emailManagerPortTypeClient : System.ServiceModel.ClientBase<DorreNex.priroto.CrmEmailManager.emailManagerPortType>, DorreNex.priroto.CrmEmailManager.emailManagerPortType {
         
         public emailManagerPortTypeClient() {
-        }
-        
-        public emailManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public emailManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public emailManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public emailManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -460,67 +460,6 @@ namespace DorreNex.priroto.CrmEntityManager {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="https://dorrenex.fi/CrmIntegrationWebservice")]
-    public interface entityManagerPortType {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/addCrmEntitySecondaryOwner", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool addCrmEntitySecondaryOwner(CrmIntegrationWebserviceSession session, int entityid, CrmEntitySecondaryOwner secowner);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/bulkEntityFetch", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string bulkEntityFetch(CrmIntegrationWebserviceSession session, string type, int[] ids);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/bulkEntitySave", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string bulkEntitySave(CrmIntegrationWebserviceSession session, string type, string datas);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/bulkEntitySearch", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string bulkEntitySearch(CrmIntegrationWebserviceSession session, string type, string field, string cond, string value);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/deleteCrmEntity", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool deleteCrmEntity(CrmIntegrationWebserviceSession session, int entityid);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getCrmEntity", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        CrmEntity getCrmEntity(CrmIntegrationWebserviceSession session, int entityid);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getCrmEntitySecondaryOwners", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        CrmEntitySecondaryOwner[] getCrmEntitySecondaryOwners(CrmIntegrationWebserviceSession session, int entityid);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getCustomData", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string getCustomData(CrmIntegrationWebserviceSession session, int entity_id, string key);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getEntityChangeLog", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        ChangeLog[] getEntityChangeLog(CrmIntegrationWebserviceSession session, int entity_id, int limit);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/removeCrmEntitySecondaryOwner", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool removeCrmEntitySecondaryOwner(CrmIntegrationWebserviceSession session, int entityid, CrmEntitySecondaryOwner secowner);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/searchDeletedEntities", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DeletedEntity[] searchDeletedEntities(CrmIntegrationWebserviceSession session, string conditions);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/setCustomData", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool setCustomData(CrmIntegrationWebserviceSession session, int entity_id, string key, string data);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/touchCrmEntity", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool touchCrmEntity(CrmIntegrationWebserviceSession session, int entityid);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/updateCrmEntityOwner", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool updateCrmEntityOwner(CrmIntegrationWebserviceSession session, int entityid, int userid);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface entityManagerPortTypeChannel : DorreNex.priroto.CrmEntityManager.entityManagerPortType, System.ServiceModel.IClientChannel {
     }
     
@@ -529,18 +468,6 @@ namespace DorreNex.priroto.CrmEntityManager {
     public partial class entityManagerPortTypeClient : System.ServiceModel.ClientBase<DorreNex.priroto.CrmEntityManager.entityManagerPortType>, DorreNex.priroto.CrmEntityManager.entityManagerPortType {
         
         public entityManagerPortTypeClient() {
-        }
-        
-        public entityManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public entityManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public entityManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public entityManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -151,27 +151,6 @@ namespace DorreNex.priroto.CrmExportManager {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="https://dorrenex.fi/CrmIntegrationWebservice")]
-    public interface exportManagerPortType {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/addImportLog", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string addImportLog(CrmIntegrationWebserviceSession session, ImportLogEntry entry);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/bulkEntityFetch", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string bulkEntityFetch(CrmIntegrationWebserviceSession session, string type, int[] ids);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/bulkEntitySearch", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string bulkEntitySearch(CrmIntegrationWebserviceSession session, string type, string field, string cond, string value);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="https://dorrenex.fi/CrmIntegrationWebservice/getEntityFields", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        CustomField[] getEntityFields(CrmIntegrationWebserviceSession session, string type);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface exportManagerPortTypeChannel : DorreNex.priroto.CrmExportManager.exportManagerPortType, System.ServiceModel.IClientChannel {
     }
     
@@ -180,18 +159,6 @@ namespace DorreNex.priroto.CrmExportManager {
     public partial class exportManagerPortTypeClient : System.ServiceModel.ClientBase<DorreNex.priroto.CrmExportManager.exportManagerPortType>, DorreNex.priroto.CrmExportManager.exportManagerPortType {
         
         public exportManagerPortTypeClient() {
-        }
-        
-        public exportManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public exportManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public exportManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public exportManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

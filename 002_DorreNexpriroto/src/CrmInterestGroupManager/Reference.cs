@@ -206,32 +206,6 @@ namespace DorreNex.priroto.CrmInterestGroupManager {
         /// <summary>
         /// Initializes a new instance of the <see cref="interestGroupManagerPortTypeClient"/> class.
         /// </summary>
-        /// <param name="endpointConfigurationName">Configuration name</param>
-        public interestGroupManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="interestGroupManagerPortTypeClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name</param>
-        /// <param name="remoteAddress">The remote endpoint address</param>
-        public interestGroupManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="interestGroupManagerPortTypeClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The configuration name</param>
-        /// <param name="remoteAddress">The remote endpoint address</param>
-        public interestGroupManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="interestGroupManagerPortTypeClient"/> class.
-        /// </summary>
         /// <param name="binding">The binding to use</param>
         /// <param name="remoteAddress">The remote endpoint address</param>
         public interestGroupManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -263,32 +263,6 @@ namespace DorreNex.priroto.CrmInvitationEventManager {
         /// <summary>
         /// Initializes a new instance of the <see cref="invitationEventManagerPortTypeClient"/> class.
         /// </summary>
-        /// <param name="endpointConfigurationName">Configuration name</param>
-        public invitationEventManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="invitationEventManagerPortTypeClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name</param>
-        /// <param name="remoteAddress">The remote endpoint address</param>
-        public invitationEventManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="invitationEventManagerPortTypeClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The configuration name</param>
-        /// <param name="remoteAddress">The remote endpoint address</param>
-        public invitationEventManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="invitationEventManagerPortTypeClient"/> class.
-        /// </summary>
         /// <param name="binding">The binding to use</param>
         /// <param name="remoteAddress">The remote endpoint address</param>
         public invitationEventManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

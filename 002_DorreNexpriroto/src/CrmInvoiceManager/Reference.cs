@@ -663,32 +663,6 @@ namespace DorreNex.priroto.CrmInvoiceManager {
         /// <summary>
         /// Initializes a new instance of the <see cref="invoiceManagerPortTypeClient"/> class.
         /// </summary>
-        /// <param name="endpointConfigurationName">Configuration name</param>
-        public invoiceManagerPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="invoiceManagerPortTypeClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name</param>
-        /// <param name="remoteAddress">The remote endpoint address</param>
-        public invoiceManagerPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="invoiceManagerPortTypeClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The configuration name</param>
-        /// <param name="remoteAddress">The remote endpoint address</param>
-        public invoiceManagerPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="invoiceManagerPortTypeClient"/> class.
-        /// </summary>
         /// <param name="binding">The binding to use</param>
         /// <param name="remoteAddress">The remote endpoint address</param>
         public invoiceManagerPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
