@@ -14,6 +14,8 @@ namespace DorreNex.priroto {
 	/// </summary>
 	public enum Module {
 		Unknown=0,
+		// Not set: a record type without CrmModule, or a search that takes its module from one.
+		None=0,
 		Potentials=2,
 		Contacts=4,
 		Accounts=6,
@@ -39,7 +41,10 @@ namespace DorreNex.priroto {
 		Contracts2=60,
 		Users=1001,
 		Plans=1002,
-		ProductCart=1003
+		ProductCart=1003,
+		// Ids not known; the service is called with module names only.
+		ProjectTask=1004,
+		ProjectMilestone=1005
 	}
 
 	public enum SearchOrder {

@@ -20,8 +20,8 @@ namespace DorreNex.priroto.CrmObjects
     {
 
 	/// <summary>
-	/// Unloaded value fields keep their defaults: 0 for activity_points, contactid, crmid and
-	/// reminder_time, false for sendnotification, and DateTime.MinValue for the date fields. The
+	/// Unloaded value fields keep their defaults: 0 for activity_points, contactid, crmid, the
+	/// durations and reminder_time, false for sendnotification, and DateTime.MinValue for the date fields. The
 	/// _exist flags tell these apart from real values.
 	/// </summary>
 	[CrmFieldName("activity_points")]
@@ -41,9 +41,9 @@ namespace DorreNex.priroto.CrmObjects
 	[CrmFieldName("due_date")]
 	public DateTime due_date;
 	[CrmFieldName("duration_hours")]
-	public DateTime duration_hours;
+	public int duration_hours;
 	[CrmFieldName("duration_minutes")]
-	public DateTime duration_minutes;
+	public int duration_minutes;
 	[CrmFieldName("eventstatus")]
 	public string eventstatus;
 	[CrmFieldName("location")]

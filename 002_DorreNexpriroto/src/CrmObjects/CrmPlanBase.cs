@@ -59,7 +59,7 @@ namespace DorreNex.priroto.CrmObjects
         /// Valid From
 		/// </summary>
 		[CrmFieldName("valid_from")]
-		public bool valid_from;
+		public System.DateTime valid_from;
 		/// <summary>
         /// Valid To
 		/// </summary>

@@ -145,7 +145,7 @@ namespace DorreNex.priroto.CrmObjects
         [CrmFieldName("vendor_part_no")]
 		public string vendor_part_no = null;
 
-        public bool internal_exist { get { return Exist["@internal"]; }}
+        public bool internal_exist { get { return Exist["internal"]; }}
         public bool commissionrate_exist { get { return Exist["commissionrate"]; }}
         public bool createdtime_exist { get { return Exist["createdtime"]; }}
         public bool crmid_exist { get { return Exist["crmid"]; }}
@@ -199,7 +199,7 @@ namespace DorreNex.priroto.CrmObjects
         /// </summary>
         protected CrmProductBase()
         {
-            Exist.Add("@internal", false);
+            Exist.Add("internal", false);
             Exist.Add("commissionrate", false);
             Exist.Add("createdtime", false);
             Exist.Add("crmid", false);
