@@ -235,6 +235,7 @@ namespace DorreNex.priroto.CrmCalendarManager {
             }
             set {
                 this.account_idField = value;
+                this.account_idFieldSpecified = true; // SOAP-encoded replies never set the flag themselves
                 this.RaisePropertyChanged("account_id");
             }
         }
@@ -296,6 +297,7 @@ namespace DorreNex.priroto.CrmCalendarManager {
             }
             set {
                 this.assigned_user_idField = value;
+                this.assigned_user_idFieldSpecified = true; // SOAP-encoded replies never set the flag themselves
                 this.RaisePropertyChanged("assigned_user_id");
             }
         }
@@ -327,6 +329,7 @@ namespace DorreNex.priroto.CrmCalendarManager {
             }
             set {
                 this.campaign_idField = value;
+                this.campaign_idFieldSpecified = true; // SOAP-encoded replies never set the flag themselves
                 this.RaisePropertyChanged("campaign_id");
             }
         }
@@ -358,6 +361,7 @@ namespace DorreNex.priroto.CrmCalendarManager {
             }
             set {
                 this.contact_idField = value;
+                this.contact_idFieldSpecified = true; // SOAP-encoded replies never set the flag themselves
                 this.RaisePropertyChanged("contact_id");
             }
         }
@@ -479,6 +483,7 @@ namespace DorreNex.priroto.CrmCalendarManager {
             }
             set {
                 this.project_idField = value;
+                this.project_idFieldSpecified = true; // SOAP-encoded replies never set the flag themselves
                 this.RaisePropertyChanged("project_id");
             }
         }
