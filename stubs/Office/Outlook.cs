@@ -70,8 +70,6 @@ namespace Microsoft.Office.Interop.Outlook
 
     public interface Store
     {
-        string DisplayName { get; }
-        string StoreID { get; }
         bool IsCachedExchange { get; }
         MAPIFolder GetRootFolder();
         MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType);
@@ -136,7 +134,6 @@ namespace Microsoft.Office.Interop.Outlook
 
     public interface UserProperty
     {
-        string Name { get; }
         object Value { get; set; }
         void Delete();
     }

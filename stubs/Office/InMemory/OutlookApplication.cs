@@ -352,7 +352,6 @@ namespace Microsoft.Office.Interop.Outlook.InMemory
 
         public MemStore(OutlookApplication app, string displayName, bool isCachedExchange)
         {
-            DisplayName = displayName;
             IsCachedExchange = isCachedExchange;
             StoreID = Guid.NewGuid().ToString("N").ToUpperInvariant();
             iRoot = new MemFolder(app, this, displayName, OlItemType.olMailItem);
@@ -362,7 +361,6 @@ namespace Microsoft.Office.Interop.Outlook.InMemory
             }
         }
 
-        public string DisplayName { get; }
         public string StoreID { get; }
         public bool IsCachedExchange { get; }
         public MAPIFolder GetRootFolder() { return iRoot; }
