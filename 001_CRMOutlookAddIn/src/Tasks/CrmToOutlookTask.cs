@@ -191,7 +191,7 @@ namespace CRMOutlookAddIn.Tasks
                 }
             }
 
-            // Reached even after an early return or a handled error.
+            // Skipped by the early returns above; TaskManager raises TaskDone after Work either way.
             base.Work();
         }
 
