@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 
 using CRMOutlookAddIn.Interface;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.FormControls
 {

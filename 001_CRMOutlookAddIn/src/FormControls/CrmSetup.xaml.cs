@@ -6,7 +6,7 @@ using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
 using CRMOutlookAddIn.Interface;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Synchronization;
 using CRMOutlookAddIn.Tasks;

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using CRMOutlookAddIn.Interface;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Tasks;
 

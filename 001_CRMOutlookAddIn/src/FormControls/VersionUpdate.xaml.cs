@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows;
 
 using CRMOutlookAddIn.Interface;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Tasks;
 using CRMOutlookAddIn.Synchronization;

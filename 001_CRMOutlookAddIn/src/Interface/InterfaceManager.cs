@@ -1,7 +1,7 @@
 namespace CRMOutlookAddIn.Interface
 {
     using CRMOutlookAddIn.FormControls;
-    using CRMOutlookAddIn.GUI;
+    using static CRMOutlookAddIn.Interface.GUI;
     using CRMOutlookAddIn.Search;
     using CRMOutlookAddIn.Search.Items;
     using CRMOutlookAddIn.Synchronization;

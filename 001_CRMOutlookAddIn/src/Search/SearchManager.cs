@@ -7,7 +7,7 @@ using System.Windows.Controls;
 using System.Windows;
 using SharpRaven.Data;
 using CRMOutlookAddIn.Interface;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Utilities;
 using DorreNex.priroto.DataObjects;
@@ -638,7 +638,7 @@ namespace CRMOutlookAddIn.Search
 
             // Passive records are dropped only for contacts and accounts, and only when the
             // Passive setting is off; results must contain a "passive" field.
-            if (search.Module == Module.Contact || search.Module == Module.Account)
+            if (search.Module == DorreNex.priroto.Module.Contacts || search.Module == DorreNex.priroto.Module.Accounts)
             {
                 if (SearchSettings.Passive == false)
                 {

@@ -1,5 +1,5 @@
 using System;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.Search
 {

@@ -8,7 +8,7 @@ using DorreNex.priroto.DataObjects;
 using DorreNex.priroto;
 using SharpRaven.Data;
 using CRMOutlookAddIn.Settings;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using CRMOutlookAddIn.Interface;
 
 namespace CRMOutlookAddIn.Search

@@ -1,4 +1,4 @@
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using System.Collections.Generic;
 
 namespace CRMOutlookAddIn.Settings

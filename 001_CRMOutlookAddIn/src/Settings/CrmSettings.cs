@@ -1,5 +1,5 @@
 using CRMOutlookAddIn.Interface;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -166,7 +166,7 @@ namespace CRMOutlookAddIn.Synchronization
         {
             List<OutlookFolder> FolderList = new List<OutlookFolder>();
             
-            foreach (Account item in iApplication.Session.Accounts)
+            foreach (Microsoft.Office.Interop.Outlook.Account item in iApplication.Session.Accounts)
             {
                 Folder folder = item.DeliveryStore.GetRootFolder() as Folder;
                 OutlookFolder outlookFolder = new OutlookFolder

@@ -180,7 +180,7 @@ namespace CRMOutlookAddIn.Synchronization
             SetCrmId(result.id);
             SetCrmUserId(result.assigned_user_id);
 
-            var ModifiedTime = Utilities.Utility.GetModifiedTime(crm, Module.Activity, result.id);
+            var ModifiedTime = Utilities.Utility.GetModifiedTime(crm, Module.Calendar, result.id);
             SetCrmModifiedTime(ModifiedTime);
 
             OutlookSave();
@@ -204,7 +204,7 @@ namespace CRMOutlookAddIn.Synchronization
             SetCrmId(result.id);
             SetCrmUserId(result.assigned_user_id);
 
-            var ModifiedTime = Utilities.Utility.GetModifiedTime(crm, Module.Activity, result.id);
+            var ModifiedTime = Utilities.Utility.GetModifiedTime(crm, Module.Calendar, result.id);
             SetCrmModifiedTime(ModifiedTime);
 
             OutlookSave();

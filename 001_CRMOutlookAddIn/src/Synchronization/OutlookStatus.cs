@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.Synchronization
 {

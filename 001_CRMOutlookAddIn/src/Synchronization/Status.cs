@@ -1,7 +1,7 @@
 using System;
 
 using CRMOutlookAddIn.Interface;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.Synchronization
 {

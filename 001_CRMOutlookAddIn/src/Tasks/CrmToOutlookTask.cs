@@ -1,6 +1,6 @@
 namespace CRMOutlookAddIn.Tasks
 {
-    using CRMOutlookAddIn.Interface.GUI;
+    using static CRMOutlookAddIn.Interface.GUI;
     using CRMOutlookAddIn.Settings;
     using CRMOutlookAddIn.Synchronization;
     using CRMOutlookAddIn.Utilities;

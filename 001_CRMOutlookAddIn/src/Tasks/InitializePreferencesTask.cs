@@ -1,7 +1,7 @@
 namespace CRMOutlookAddIn.Tasks
 {
     using CRMOutlookAddIn.Interface;
-    using CRMOutlookAddIn.Interface.GUI;
+    using static CRMOutlookAddIn.Interface.GUI;
     using CRMOutlookAddIn.Settings;
     using CRMOutlookAddIn.Utilities;
     using DorreNex.priroto.DataObjects;

@@ -10,9 +10,7 @@ using DorreNex.priroto.DataObjects;
 using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Utilities;
 using CRMOutlookAddIn.Synchronization;
-using CRMOutlookAddIn.Interface.GUI;
-
-using CONSTS = CRMOutlookAddIn.Interface.GUI.MessageBoxes;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.Tasks
 {
@@ -229,12 +227,12 @@ namespace CRMOutlookAddIn.Tasks
 
                 if (iManual)
                 {
-                    string statement = string.Format(" {0}: {3} {1}: {4} {2}: {5}", CONSTS.Adds.Label, CONSTS.Updates.Label, CONSTS.Deletes.Label, iAdds, iUpdates, iDeletes);
+                    string statement = string.Format(" {0}: {3} {1}: {4} {2}: {5}", MessageBoxes.Adds.Label, MessageBoxes.Updates.Label, MessageBoxes.Deletes.Label, iAdds, iUpdates, iDeletes);
                     if (iErrors > 0)
                     {
-                        statement += string.Format(" {0}: {1}", CONSTS.Errors.Label, iErrors);
+                        statement += string.Format(" {0}: {1}", MessageBoxes.Errors.Label, iErrors);
                     }
-                    Manager.ResultWindow(CONSTS.OutlookTaskResult.Label + statement);
+                    Manager.ResultWindow(MessageBoxes.OutlookTaskResult.Label + statement);
                 }
             }
             catch(Exception ex)

@@ -17,7 +17,7 @@ using DorreNex.priroto.DataObjects;
 using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Utilities;
 using CRMOutlookAddIn.Synchronization;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.Tasks
 {

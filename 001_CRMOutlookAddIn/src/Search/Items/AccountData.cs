@@ -2,7 +2,7 @@ using CRMOutlookAddIn.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using Microsoft.Office.Interop.Outlook;
 using CRMOutlookAddIn.Interface.Components;
 using DorreNex.priroto.DataObjects;
@@ -197,7 +197,7 @@ namespace CRMOutlookAddIn.Search.Items
                         search_text = array[1];
                         search_sql = Utility.ToSqlString(search_text);
                         searchParams.Conditions = new string[] { "(accountname LIKE '%" + search_sql + "%' OR crm_account.email1 LIKE '%" + search_sql + "%' OR crmid in (" + ids + "))" };
-                        searchParams.SortOrder = new CrmSortOrder("crm_potential.accountid", SearchOrder.Desc);
+                        searchParams.SortOrder = new CrmSortOrder("crm_account.accountid", SearchOrder.DESC);
                     }
                     else
                     {

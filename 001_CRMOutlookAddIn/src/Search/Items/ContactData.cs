@@ -7,7 +7,7 @@ using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Synchronization;
 using DorreNex.priroto;
 using DorreNex.priroto.DataObjects;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.Search.Items
 {

@@ -1,4 +1,4 @@
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using Microsoft.Office.Interop.Outlook;
 using DorreNex.priroto;
 using System;
@@ -170,7 +170,7 @@ namespace CRMOutlookAddIn.Search.Items
                         // potential_no must match the whole text exactly, while the name matches
                         // any part of it.
                         searchParams.Conditions = new string[] { "(potentialname LIKE '%" + search_sql + "%' OR potential_no='" + search_sql + "' OR crm_potential.accountid in (" + ids + "))" };
-                        searchParams.SortOrder = new CrmSortOrder("crm_potential.accountid", SearchOrder.Desc);
+                        searchParams.SortOrder = new CrmSortOrder("crm_potential.accountid", SearchOrder.DESC);
                     }
                     else
                     {

@@ -1,4 +1,4 @@
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 using Microsoft.Office.Interop.Outlook;
 using DorreNex.priroto;
 using System;
@@ -169,7 +169,7 @@ namespace CRMOutlookAddIn.Search.Items
                         // quote_no must match the whole text exactly, while subject matches any
                         // part of it.
                         searchParams.Conditions = new string[] { "(subject LIKE '%" + search_sql + "%' OR quote_no='" + search_sql + "' OR crm_quotes.accountid in (" + ids + "))" };
-                        searchParams.SortOrder = new CrmSortOrder("crm_quotes.accountid", SearchOrder.Desc);
+                        searchParams.SortOrder = new CrmSortOrder("crm_quotes.accountid", SearchOrder.DESC);
                     }
                     else
                     {

@@ -6,7 +6,7 @@ using CRMOutlookAddIn.Utilities;
 using CRMOutlookAddIn.Settings;
 using CRMOutlookAddIn.Synchronization;
 using DorreNex.priroto;
-using CRMOutlookAddIn.Interface.GUI;
+using static CRMOutlookAddIn.Interface.GUI;
 
 namespace CRMOutlookAddIn.Search.Items
 {
@@ -25,7 +25,7 @@ namespace CRMOutlookAddIn.Search.Items
                 // Only the name is fetched; the limit of 100 also applies to the text search.
                 return new CrmSearch
                 {
-                    Module = Module.WalletShares,
+                    Module = Module.ProductCart,
                     Fields = new string[] { "name" },
                     Limit = 100
                 };
