@@ -2,5 +2,4 @@
 global using DorreNex.priroto.Manager.Default;
 
 // Namespaces that only `using` lines of the add-in name: one empty declaration each, so that those lines resolve.
-namespace CRMOutlookAddIn.Controls { }
 namespace CRMOutlookAddIn.Interface.Components { }
