@@ -402,7 +402,7 @@ namespace CRMOutlookAddIn.Search
             iSearchThread.CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture;
             iSearchThread.Start();
 
-            Console.WriteLine("OutlookManager Initialized");
+            Console.WriteLine("SearchManager Initialized");
         }
 
         public static SearchHandler GetSearchHandler(string name, SearchType searchType)

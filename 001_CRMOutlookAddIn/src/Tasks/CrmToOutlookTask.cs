@@ -134,7 +134,7 @@ namespace CRMOutlookAddIn.Tasks
 
                             // Each unknown item is reported to Sentry with its identity before
                             // ResolveDelete decides its fate.
-                            SentryManager.Send(new SentryEvent(new SentryMessage("Adding unknown item to CRM", new string[] { outlookItem.Identity})));
+                            SentryManager.Send(new SentryEvent(new SentryMessage("Adding unknown item", new string[] { outlookItem.Identity})));
                         }
                     }
                 }

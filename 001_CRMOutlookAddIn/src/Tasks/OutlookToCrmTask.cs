@@ -176,7 +176,7 @@ namespace CRMOutlookAddIn.Tasks
                                 }
                                 unknownItems[outlookItem.CrmId.Value].Add(outlookItem);
 
-                                Console.WriteLine("CrmToOutlook: Adding unknown item ({0})", outlookItem);
+                                Console.WriteLine("OutlookToCrm: Adding unknown item ({0})", outlookItem);
                             }
                         }
                     }
