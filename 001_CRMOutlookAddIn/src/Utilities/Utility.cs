@@ -42,7 +42,7 @@ namespace CRMOutlookAddIn.Utilities
         /// Key of the user's CRM preference that holds the CRM-side calendar synchronization
         /// settings (Search.SynchronizeConfig as JSON).
         /// </summary>
-        private const string SYNCHRONIZE_CONFIG_KEY = "calendar_synchronize";
+        private const string SYNCHRONIZE_CONFIG_KEY = "exchange_sync";
 
         // ------------------------------------------------------------------------------------------
         // -- Item user properties
