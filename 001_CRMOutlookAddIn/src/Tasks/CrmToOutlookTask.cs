@@ -1,6 +1,6 @@
 namespace CRMOutlookAddIn.Tasks
 {
-    using CRMOutlookAddIn.Interface.GUI;
+    using static CRMOutlookAddIn.Interface.GUI;
     using CRMOutlookAddIn.Settings;
     using CRMOutlookAddIn.Synchronization;
     using CRMOutlookAddIn.Utilities;
@@ -134,7 +134,7 @@ namespace CRMOutlookAddIn.Tasks
 
                             // Each unknown item is reported to Sentry with its identity before
                             // ResolveDelete decides its fate.
-                            SentryManager.Send(new SentryEvent(new SentryMessage("Adding unknown item to CRM", new string[] { outlookItem.Identity})));
+                            SentryManager.Send(new SentryEvent(new SentryMessage("Adding unknown item", new string[] { outlookItem.Identity})));
                         }
                     }
                 }
@@ -191,7 +191,7 @@ namespace CRMOutlookAddIn.Tasks
                 }
             }
 
-            // Reached even after an early return or a handled error.
+            // Skipped by the early returns above; TaskManager raises TaskDone after Work either way.
             base.Work();
         }
 
