@@ -2,4 +2,8 @@
 # The one command that builds the solution and runs every test (README, .ci/run).
 set -euo pipefail
 cd "$(dirname "$0")/.."
+# The CRM stand-in's localhost certificate (made once into .cert/) is trusted through SSL_CERT_FILE,
+# which must be in the test host's environment when it starts.
+bash stubs/CrmServer/cert.sh
+export SSL_CERT_FILE="$PWD/.cert/bundle.pem"
 dotnet test CRMOutlookAddIn.sln "$@"
