@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
@@ -66,6 +67,7 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
         };
 
         const string MultiSeparator = " |##| ";
+        static readonly JsonSerializerOptions JsonOptions = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
         static readonly Regex FieldName = new Regex(@"^(?:(\w+)\.)?(\w+)$");
         static readonly Regex SortOrder = new Regex(@"^\s*(?:(\w+)\.)?(\w+)\s+(ASC|DESC)\s*$", RegexOptions.IgnoreCase);
 
@@ -104,7 +106,10 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
                 switch (service + "." + call.Method)
                 {
                     case "sessionManager.createSession": return CreateSession(Str(p, 0));
-                    case "sessionManager.destroySession": return m_Sessions.Remove(SessionId(p) ?? "");
+                    case "sessionManager.destroySession":
+                        // Ending an unknown or already ended session succeeds too.
+                        m_Sessions.Remove(SessionId(p) ?? "");
+                        return true;
                 }
 
                 if (!m_Sessions.ContainsKey(SessionId(p) ?? ""))
@@ -201,7 +206,7 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
             sql += " LIMIT @p0 OFFSET @p1";
 
             var rows = Rows(sql, limit, offset);
-            return rows.Count == 0 ? "[]" : JsonSerializer.Serialize(rows);
+            return rows.Count == 0 ? "[]" : JsonSerializer.Serialize(rows, JsonOptions);
         }
 
         SoapArray SearchDeletedEntities(object conditions)
