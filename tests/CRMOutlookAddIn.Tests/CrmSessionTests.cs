@@ -83,6 +83,7 @@ namespace CRMOutlookAddIn.Tests
                 var updated = crm.GetCalendarItem(created.id);
                 Assert.Equal("Warehouse visit, moved", updated.subject);
                 Assert.Equal(day + " 09:00", updated.start_date);
+                Assert.Equal(user.id, updated.assigned_user_id);
                 var byId = new CrmSearch
                 {
                     Module = Module.Calendar,
