@@ -211,9 +211,8 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
 
         SoapArray SearchDeletedEntities(object conditions)
         {
-            var list = conditions as List<object> != null
-                ? ((List<object>)conditions).Cast<string>().ToList()
-                : JsonList(conditions as string);
+            // The conditions come as a JSON array text, or as a SOAP array.
+            var list = conditions is List<object> items ? items.Cast<string>().ToList() : JsonList(conditions as string);
             var sql = "SELECT * FROM crm_deleted_entities";
             if (list.Count > 0)
                 sql += " WHERE " + string.Join(" AND ", list.Select(c => "(" + c + ")"));
