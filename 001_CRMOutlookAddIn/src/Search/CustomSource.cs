@@ -30,8 +30,12 @@ namespace CRMOutlookAddIn.Search
         [JsonIgnore]
         public List<string> ColumnsNames = new List<string>();
 
+        /// <summary>
+        /// Created on first use, so a source that only collects column names never loads WPF.
+        /// </summary>
         [JsonIgnore]
-        public List<DataGridColumn> Columns = new List<DataGridColumn>();
+        public List<DataGridColumn> Columns { get { return iColumns ?? (iColumns = new List<DataGridColumn>()); } }
+        private List<DataGridColumn> iColumns;
 
         [JsonIgnore]
         public ItemField ItemField = null;
@@ -148,6 +152,13 @@ namespace CRMOutlookAddIn.Search
                 return;
             }
 
+            AddColumn(id, width);
+        }
+
+        // WPF column building is kept out of AddItem and BuildColumns, so the names-only path
+        // runs where WPF cannot be loaded.
+        private void AddColumn(string id, int width)
+        {
             Binding binding = new Binding();
             binding.Path = new PropertyPath(id);
             // One-time binding: later changes to the source property are not reflected in this
@@ -182,6 +193,13 @@ namespace CRMOutlookAddIn.Search
                 return;
             }            
             else if (addSelected)
+            {
+                AddSelectedColumn();
+            }
+        }
+
+        private void AddSelectedColumn()
+        {
             {
                 Binding binding = new Binding();
                 binding.Path = new PropertyPath("Selected");
