@@ -185,13 +185,17 @@ namespace CRMOutlookAddIn
 
         /// <summary>
         /// Collects a calendar hook. Each new hook moves the expiry, so a burst of changes gives one
-        /// OutlookToCrmTask after the last of them.
+        /// OutlookToCrmTask after the last of them; an item hooked again is kept once, so the task
+        /// syncs it once.
         /// </summary>
         public static void SetOutlookHook(DateTime expire, OutlookHook hook)
         {
             lock (iLock)
             {
-                iHooks.Add(hook);
+                if (!iHooks.Exists(h => h.OutlookIndex == hook.OutlookIndex && h.Delete == hook.Delete))
+                {
+                    iHooks.Add(hook);
+                }
                 iHookExpire = expire;
             }
         }

@@ -72,6 +72,7 @@ namespace Microsoft.Office.Interop.Outlook.InMemory
         private DateTime iStart, iEnd;
         private OlImportance iImportance = OlImportance.olImportanceNormal;
         private OlSensitivity iSensitivity = OlSensitivity.olNormal;
+        private OlRecurrenceState iRecurrenceState = OlRecurrenceState.olApptNotRecurring;
 
         public MemAppointment(OutlookApplication app) : base(app)
         {
@@ -90,7 +91,9 @@ namespace Microsoft.Office.Interop.Outlook.InMemory
         public DateTime End { get { return iEnd; } set { Set(ref iEnd, value); } }
         public OlImportance Importance { get { return iImportance; } set { Set(ref iImportance, value); } }
         public OlSensitivity Sensitivity { get { return iSensitivity; } set { Set(ref iSensitivity, value); } }
-        public OlRecurrenceState RecurrenceState { get { return OlRecurrenceState.olApptNotRecurring; } }
+        public OlRecurrenceState RecurrenceState { get { return iRecurrenceState; } }
+
+        internal void SetRecurrenceState(OlRecurrenceState state) { Set(ref iRecurrenceState, state, "RecurrenceState"); }
     }
 
     internal class MemMail : MemItem, MailItem

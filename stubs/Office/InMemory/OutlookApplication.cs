@@ -14,6 +14,7 @@
 //   outlook.CloseInspector(inspector) // closes it: Inspector Close
 //   outlook.Send(mail) or mail.Send() // Application.ItemSend, then the mail goes to Sent Items (ItemAdd there)
 //   outlook.Select(items...)         // the explorer's selection (Selection[1] is the first)
+//   outlook.SetRecurrence(appointment, OlRecurrenceState.olApptMaster) // the appointment recurs (then Save)
 // What Outlook does and this does too:
 //   - EntryIDs are unique strings given on the first Save (and anew on a move); GetFolderFromID and
 //     GetItemFromID throw COMException 0x8004010F (MAPI_E_NOT_FOUND) for an id they do not know.
@@ -28,7 +29,8 @@
 //     among the user properties) and "@SQL=" DASL comparisons (=, LIKE with %) on the contact fields
 //     urn:schemas:contacts:cn/email1/email2/email3. Strings compare without case.
 //   - All state is guarded by one lock, so tasks on other threads may use it; events are raised outside it.
-// Not done: recurrence (every appointment is olApptNotRecurring), message formats, real mail transport.
+// Not done: recurrence patterns and occurrences (an appointment is olApptNotRecurring until SetRecurrence),
+// message formats, real mail transport.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -148,6 +150,15 @@ namespace Microsoft.Office.Interop.Outlook.InMemory
             {
                 iExplorer.Selection = new MemSelection(items);
             }
+        }
+
+        /// <summary>
+        /// Gives the appointment the recurrence state a recurrence pattern gives it in Outlook; no
+        /// occurrences are made. The appointment is unsaved after it, as after any change.
+        /// </summary>
+        public void SetRecurrence(AppointmentItem appointment, OlRecurrenceState state)
+        {
+            ((MemAppointment)appointment).SetRecurrenceState(state);
         }
 
         internal static COMException NotFound(string id)
