@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Outlook
     public enum OlUserPropertyType { olText = 1 }
     public enum OlSensitivity { olNormal = 0, olPrivate = 2 }
     public enum OlImportance { olImportanceLow = 0, olImportanceNormal = 1, olImportanceHigh = 2 }
-    public enum OlRecurrenceState { olApptNotRecurring = 0 }
+    public enum OlRecurrenceState { olApptNotRecurring = 0, olApptMaster = 1 }
     public enum OlMailRecipientType { olTo = 1, olCC = 2, olBCC = 3 }
 
     public delegate void ApplicationEvents_11_ItemSendEventHandler(object Item, ref bool Cancel);
