@@ -259,5 +259,133 @@ namespace CRMOutlookAddIn.Tests
             CrmToOutlook();
             Assert.Equal(new[] { 0, 0, 0, 3, 1, 1 }, Since(before));
         }
+
+        [Fact]
+        public void Hooks_AddChangeAndDeleteInOutlook_OneHookedRunFollowsInCrm()
+        {
+            LogIn(c => c.EnableSync = true);
+            var changed = NewAppointment("Hooked change", 1, 9);
+            var deleted = NewAppointment("Hooked delete", 1, 11);
+            OutlookToCrm();
+            int deletedId = CrmId(deleted);
+
+            var added = NewAppointment("Hooked add", 1, 13);
+            changed.Subject = "Hooked change again";
+            changed.Save();
+            deleted.Delete();
+            WaitFor(() => Status.CrmDeleteCount == 1);
+            TaskManager.WaitOpenTasks();
+
+            Assert.Equal(1, Status.OutlookHookedTaskCount);
+            Assert.Equal("Hooked add", Record(added).subject);
+            Assert.Equal("Hooked change again", Record(changed).subject);
+            Assert.ThrowsAny<System.Exception>(() => m_Crm.GetCalendarItem(deletedId));
+            Assert.Equal(new[] { 3, 1, 1, 0, 0, 0 }, Counts());
+        }
+
+        [Fact]
+        public void Tick_WithEnableSync_SyncsBothWays_NotWhileTheCrmSyncsExchange()
+        {
+            LogIn(c => c.EnableSync = true);
+            var fromCrm = NewRecord("Tick from CRM", 1, 9);
+            var fromOutlook = NewAppointment("Tick from Outlook", 1, 11);
+            // ThisAddIn_Startup's subscription; its InterfaceManager needs WPF, so the rest of Startup is the harness's.
+            var tick = (TaskTickEvent)Delegate.CreateDelegate(typeof(TaskTickEvent), new ThisAddIn(m_AddIn.Outlook), "Tick");
+            TaskManager.Tick += tick;
+            try
+            {
+                WaitFor(() => Appointment(fromCrm.id) != null && CrmId(fromOutlook) > 0);
+
+                // Preferences read this from the CRM: the CRM syncs the calendar with Exchange itself.
+                Default.Config.ExchangeSyncEnabled = true;
+                Thread.Sleep(2 * JobHarness.TickInterval);
+                TaskManager.WaitOpenTasks();
+                var later = NewRecord("Tick under Exchange sync", 1, 13);
+                Thread.Sleep(4 * JobHarness.TickInterval);
+                TaskManager.WaitOpenTasks();
+                Assert.Null(Appointment(later.id));
+            }
+            finally
+            {
+                TaskManager.Tick -= tick;
+            }
+        }
+
+        [Fact]
+        public void VersionUpdate_AppointmentWithOldCrmId_GetsTheNewPropertiesFromTheCrm()
+        {
+            m_AddIn.SetUp(converterDone: false);
+            var record = NewRecord("Converted", -3, 9, r =>
+            {
+                r.type = "Call";
+                r.status = "Held";
+                r.account_ids = new List<int> { 102 };
+                r.contact_ids = new List<int> { 113 };
+                r.ws_areas = new List<string> { "Software" };
+                r.project_id = 122;
+                r.potential_ids = new List<int> { 132 };
+                r.quote_ids = new List<int> { 142 };
+            });
+            var old = NewAppointment("Converted", -3, 9, item => item.UserProperties.Add("CrmId", OlUserPropertyType.olText).Value = record.id.ToString());
+
+            // What the VersionUpdate window queues.
+            var task = m_AddIn.Run(new VersionUpdateTask
+            {
+                Params = { ["Application"] = OutlookManager.Application, ["ApiKey"] = Default.Config.LoadApiKey(), ["CrmUrl"] = Default.Config.CrmUrl }
+            });
+
+            Assert.Null(task.Error);
+            Assert.Equal((1, 0), ((int)task.Results["Updates"], (int)task.Results["InvalidItems"]));
+            Assert.Equal((record.id, old.EntryID, Default.Config.UserId.ToString()), (CrmId(old), Prop(old, ItemProperty.CrmIdentifier), Prop(old, ItemProperty.CrmUserId)));
+            Assert.Equal(("Call", "Held"), (Prop(old, ItemProperty.CrmActivityType), Prop(old, ItemProperty.CrmEventStatus)));
+            Assert.Equal(("102", "113", "Software"),
+                (Bound(old, ItemProperty.CrmAccountsJSON), Bound(old, ItemProperty.CrmContactsJSON), Bound(old, ItemProperty.CrmWalletSharesJSON)));
+            Assert.Equal(("122", "132", "142"),
+                (Bound(old, ItemProperty.CrmProjectsJSON), Bound(old, ItemProperty.CrmPotentialsJSON), Bound(old, ItemProperty.CrmQuotesJSON)));
+            Assert.Equal(FolderManager.BuildIndex(old), m_Crm.GetCalendarItem(record.id).activity_id_ext);
+            Assert.Equal(ModifiedTime(record.id), Prop(old, ItemProperty.CrmModifiedTime));
+            Assert.True(old.Saved);
+        }
+
+        /// <summary>An appointment's window, as the ribbon's callbacks get it.</summary>
+        class Window : Inspector
+        {
+            public object CurrentItem { get; set; }
+            public event InspectorEvents_10_CloseEventHandler Close;
+        }
+
+        class RibbonControl : IRibbonControl
+        {
+            public string Id { get; set; }
+            public string Tag => "TabAppointment";
+            public object Context { get; set; }
+        }
+
+        /// <summary>
+        /// The appointment ribbon's Status and Type drop-downs as Outlook loads them (GetSelectedItemIndex); a
+        /// choice (SetSelectedItemIndex) goes through ItemClick_TabAppointment, which also opens the search
+        /// windows and so needs WPF here.
+        /// </summary>
+        [Fact]
+        public void AppointmentDropDowns_Load_SeedStatusAndTypeDefaults_AndShowAChosenValue()
+        {
+            m_AddIn.SetUp();
+            Assert.Null(m_AddIn.SavePreferences(c => c.DefaultType = "Meeting").Error);
+            var item = NewAppointment("Drop-downs", 1, 9);
+            var window = new Window { CurrentItem = item };
+
+            int type = GUI.Manager.GetSelectedItemIndex(new RibbonControl { Id = "Type", Context = window });
+            GUI.Manager.GetSelectedItemIndex(new RibbonControl { Id = "Status", Context = window });
+
+            Assert.Equal(("Meeting", "Planned"), (Prop(item, ItemProperty.CrmActivityType), Prop(item, ItemProperty.CrmEventStatus)));
+            Assert.Equal(GUI.TabAppointment.Type.GetChildIndex("Meeting"), type);
+            Assert.NotEqual(0, type);
+
+            Utility.SetProperty(item.UserProperties, ItemProperty.CrmEventStatus, "Held");
+            int status = GUI.Manager.GetSelectedItemIndex(new RibbonControl { Id = "Status", Context = window });
+            Assert.Equal(GUI.TabAppointment.Status.GetChildIndex("Held"), status);
+            Assert.NotEqual(0, status);
+            Assert.Equal("Held", Prop(item, ItemProperty.CrmEventStatus));
+        }
     }
 }

@@ -161,6 +161,16 @@ namespace CRMOutlookAddIn.Tasks
                 ResolveDelete(unknownItems, iUser.id);
                 if (IsExiting()) { return; }
 
+                // Reading an item writes its missing properties; unsaved, it would count as being
+                // edited and no later run would sync it.
+                foreach (OutlookItem outlookItem in outlookItems)
+                {
+                    if (outlookItem.NeedSave)
+                    {
+                        outlookItem.OutlookSave();
+                    }
+                }
+
                 OutlookManager.Status.SetCrmToOutlookTask(DateTime.Now);
 
                 if (iManual == true)
