@@ -347,6 +347,110 @@ namespace CRMOutlookAddIn.Tests
             Assert.True(old.Saved);
         }
 
+        [Fact]
+        public void CrmToOutlook_SavesTheAppointmentsItRead_SoOutlookToCrmSendsThemNext()
+        {
+            LogIn();
+            var item = NewAppointment("Read first", 1, 9);
+
+            CrmToOutlook();
+            Assert.True(item.Saved);
+            OutlookToCrm();
+
+            Assert.Equal("Read first", Record(item).subject);
+        }
+
+        [Fact]
+        public void OutlookToCrm_RecordChangedInCrmSinceLastSync_CrmWins_UnlessCrmMayNotModifyTheType()
+        {
+            LogIn();
+            var item = NewAppointment("Both sides", 1, 9);
+            OutlookToCrm();
+            UpdateRecord(CrmId(item), record => record.subject = "Changed in CRM");
+
+            OutlookToCrm();
+            Assert.Equal("Changed in CRM", Record(item).subject);
+
+            // Preferences: CRM changes of meetings do not reach Outlook, so Outlook's version is the one kept.
+            Config oneWay = Default.LoadConfig();
+            oneWay.CrmSettings.CrmModifyDeleteItems.Selected["All"] = false;
+            oneWay.CrmSettings.CrmModifyDeleteItems.Selected["Meeting"] = false;
+            OutlookToCrm(oneWay);
+            Assert.Equal("Both sides", Record(item).subject);
+        }
+
+        [Fact]
+        public void OutlookToCrm_TypeNotCreatedInCrm_StaysOutOfTheCrm()
+        {
+            LogIn();
+            var meeting = NewAppointment("Meeting only in Outlook", 1, 9);
+            var call = NewAppointment("Call", 1, 11, item => Utility.SetProperty(item.UserProperties, ItemProperty.CrmActivityType, "Call"));
+            Config callsOnly = Default.LoadConfig();
+            callsOnly.CrmSettings.OutlookCreateNewItems.Selected["All"] = false;
+            callsOnly.CrmSettings.OutlookCreateNewItems.Selected["Meeting"] = false;
+            callsOnly.CrmSettings.OutlookCreateNewItems.Selected["Call"] = true;
+
+            OutlookToCrm(callsOnly);
+
+            Assert.Equal(0, CrmId(meeting));
+            Assert.Equal("Call", Record(call).subject);
+        }
+
+        /// <summary>
+        /// Without a stored CRM time an appointment's Outlook time is compared in the CRM's time zone
+        /// (Europe/Helsinki): changed just after the CRM, Outlook wins also where the local clock is behind it.
+        /// </summary>
+        [Fact]
+        public void OutlookToCrm_NoStoredCrmTime_ComparesTheOutlookTimeInTheCrmTimeZone()
+        {
+            LogIn();
+            var item = NewAppointment("Time zone", 1, 9);
+            OutlookToCrm();
+
+            item.Subject = "Time zone changed";
+            Utility.SetProperty(item.UserProperties, ItemProperty.CrmModifiedTime, null);
+            item.Save();
+            OutlookToCrm();
+
+            Assert.Equal("Time zone changed", Record(item).subject);
+        }
+
+        [Fact]
+        public void PrivateSync2_PrivateItemsStayOnTheirSide()
+        {
+            LogIn(c => c.PrivateSync = 2);
+            var personal = NewAppointment("Doctor", 1, 16, item => item.Sensitivity = OlSensitivity.olPrivate);
+            var record = NewRecord("Private in CRM", 1, 8, r => r.@private = true);
+
+            OutlookToCrm();
+            CrmToOutlook();
+
+            Assert.Equal(0, CrmId(personal));
+            Assert.Null(Appointment(record.id));
+        }
+
+        /// <summary>
+        /// A bound record that the window no longer finds: CrmToOutlook keeps the appointment while the record is
+        /// still the user's and removes it once it is someone else's; OutlookToCrm takes the CRM's version.
+        /// </summary>
+        [Fact]
+        public void RecordLeavingTheWindow_KeptOrRemovedByOwner_OutlookTakesTheCrmVersion()
+        {
+            LogIn();
+            var moved = NewRecord("Moved away", 1, 9);
+            var handedOver = NewRecord("Handed over", 1, 11);
+            CrmToOutlook();
+            UpdateRecord(moved.id, record => { record.start_date = CrmTime(20, 9); record.due_date = CrmTime(20, 10); });
+            UpdateRecord(handedOver.id, record => record.assigned_user_id = Default.Config.UserId + 1);
+
+            CrmToOutlook();
+            Assert.Equal(At(1, 9), Appointment(moved.id).Start);
+            Assert.Null(Appointment(handedOver.id));
+
+            OutlookToCrm();
+            Assert.Equal(At(20, 9), Appointment(moved.id).Start);
+        }
+
         /// <summary>An appointment's window, as the ribbon's callbacks get it.</summary>
         class Window : Inspector
         {
