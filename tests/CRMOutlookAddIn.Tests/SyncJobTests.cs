@@ -233,7 +233,7 @@ namespace CRMOutlookAddIn.Tests
             CrmToOutlook();
 
             AppointmentItem item = Appointment(visit.id);
-            Assert.Equal(("Site visit", "Line 1\nLine 2", "Satamakatu 4", OlImportance.olImportanceHigh), (item.Subject, item.Body, item.Location, item.Importance));
+            Assert.Equal(("Site visit", "Line 1" + Environment.NewLine + "Line 2", "Satamakatu 4", OlImportance.olImportanceHigh), (item.Subject, item.Body, item.Location, item.Importance));
             Assert.Equal((At(1, 10), At(1, 11), OlSensitivity.olNormal), (item.Start, item.End, item.Sensitivity));
             Assert.Equal(("Meeting", "Planned", GUI.Manager.User.id.ToString()),
                 (Prop(item, ItemProperty.CrmActivityType), Prop(item, ItemProperty.CrmEventStatus), Prop(item, ItemProperty.CrmUserId)));
