@@ -97,6 +97,12 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
 
         public void Dispose() => m_Db.Dispose();
 
+        /// <summary>Reads the stored data (values as @p0, @p1...), for tests that check what a client stored.</summary>
+        public List<Dictionary<string, string>> Query(string sql, params object[] args)
+        {
+            lock (m_Lock) return Rows(sql, args);
+        }
+
         /// <summary>Runs one call; faults come out as SoapFault.</summary>
         public object Call(string service, SoapCall call)
         {

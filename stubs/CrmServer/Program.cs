@@ -2,6 +2,7 @@
 // <url>/CrmIntegrationWebservice/service.php?class=<manager> with SOAP 1.1 RPC/encoded.
 // Usage: CrmServer <port> <seed.json> [certificate folder, default .cert]
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -75,6 +76,9 @@ namespace CrmServer
             context.Response.ContentType = "text/xml; charset=utf-8";
             await context.Response.Body.WriteAsync(answer);
         }
+
+        /// <summary>Reads the stored data, see CrmData.Query.</summary>
+        public List<Dictionary<string, string>> Query(string sql, params object[] args) => m_Data.Query(sql, args);
 
         public void Dispose()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
 using Xunit;
@@ -35,6 +36,9 @@ namespace CRMOutlookAddIn.Tests
             }
             m_Server = CrmServer.Server.Start(0, seed, Path.Combine(root, ".cert"));
         }
+
+        /// <summary>What the stand-in holds now (SQL over its tables, values as @p0, @p1...).</summary>
+        public List<Dictionary<string, string>> Query(string sql, params object[] args) => m_Server.Query(sql, args);
 
         public void Dispose() => m_Server.Dispose();
     }
