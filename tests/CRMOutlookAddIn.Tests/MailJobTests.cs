@@ -128,10 +128,11 @@ namespace CRMOutlookAddIn.Tests
             Assert.False(manager.GetPressed(Control("contact_00", inspector)));
 
             Assert.False(manager.GetPressed(Control("AddMail", inspector)));
+            m_Invalidated.Clear();
             manager.CheckBoxClick(Control("AddMail", inspector), true);
             Assert.True(manager.GetPressed(Control("AddMail", inspector)));
             Assert.True(GUI.TabNewMailMessage.AttachMail.Enabled);
-            Assert.Equal("AttachMail", m_Invalidated.Last());
+            Assert.Contains("AttachMail", m_Invalidated);
         }
 
         [Fact]
