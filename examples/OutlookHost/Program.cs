@@ -23,6 +23,7 @@ namespace OutlookHost
 {
     public static class Program
     {
+        [STAThread]
         public static int Main()
         {
             var outlook = new OutlookApplication();
