@@ -17,6 +17,9 @@ namespace CRMOutlookAddIn.Tests
         public string ApiKey { get; }
         public string Username { get; }
         public string Password { get; }
+        /// <summary>The seed's second user, for whom the CRM's Exchange sync is on.</summary>
+        public string OtherUsername { get; }
+        public string OtherPassword { get; }
 
         public CrmServerFixture()
         {
@@ -32,6 +35,9 @@ namespace CRMOutlookAddIn.Tests
                 var user = tables.GetProperty("crm_users")[0];
                 Username = user.GetProperty("username").GetString();
                 Password = user.GetProperty("password").GetString();
+                var other = tables.GetProperty("crm_users")[1];
+                OtherUsername = other.GetProperty("username").GetString();
+                OtherPassword = other.GetProperty("password").GetString();
             }
             m_Server = CrmServer.Server.Start(0, seed, Path.Combine(root, ".cert"));
         }

@@ -63,7 +63,7 @@ namespace CRMOutlookAddIn.Tests
             OutlookManager.Status = new OutlookStatus();
 
             // CreateErrorMessages, SearchManager.Initialize and StartSearchListener need what the
-            // constructor and WPF give; HandleError and the search pop-ups are not run here.
+            // constructor and WPF give; HandleError's messages and the search pop-ups do not run here.
             Default.LoadFile();
             if (Default.Config.UpdateApiKey())
                 Default.SaveFile();
@@ -79,9 +79,7 @@ namespace CRMOutlookAddIn.Tests
             GUI.Initialize(Outlook);
             GUI.Manager.DisableAll = false;
             GUI.Manager.Refresh();
-
-            if (Default.Config.AutomaticLogin)
-                GUI.Manager.AutomaticLogin();
+            // Then AutomaticLogin when set: it names MessageBox (WPF), so tests run the LogInTask it queues.
         }
 
         /// <summary>Outlook closes and opens again: the same Outlook data and settings folder.</summary>
@@ -107,13 +105,12 @@ namespace CRMOutlookAddIn.Tests
         }
 
         /// <summary>
-        /// CrmSetup's Save with the first Outlook account and its calendar, the URL as the window shows it
-        /// (without https://).
+        /// CrmSetup's Save: the fixture's key and user, the URL as the window shows it (without https://),
+        /// the first Outlook account and, unless another is picked, its calendar.
         /// </summary>
-        public SaveConfigTask SaveSetup(string calendarId = null, string password = null)
+        public SaveConfigTask SaveSetup(OutlookFolder calendar = null, string username = null, string password = null)
         {
             OutlookFolder account = FolderManager.GetActiveFolders()[0];
-            OutlookFolder calendar = account.GetAllChilds().Single(f => f.EntryID == (calendarId ?? Calendar.EntryID));
             return Run(new SaveConfigTask
             {
                 Params =
@@ -123,10 +120,10 @@ namespace CRMOutlookAddIn.Tests
                     { "CrmUrl", Crm.Url.Replace("https://", "") },
                     { "RemoveOldXmlFiles", true },
                     { "SetFolder", true },
-                    { "Username", Crm.Username },
+                    { "Username", username ?? Crm.Username },
                     { "Password", password ?? Crm.Password },
                     { "Email", account },
-                    { "Calendar", calendar },
+                    { "Calendar", calendar ?? account.GetAllChilds().Single(f => f.EntryID == Calendar.EntryID) },
                 }
             });
         }
