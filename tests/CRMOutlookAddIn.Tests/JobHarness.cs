@@ -21,7 +21,9 @@ namespace CRMOutlookAddIn.Tests
     /// The add-in started as ThisAddIn starts it, minus what needs WPF, on a fresh in-memory Outlook and
     /// an empty settings folder, against the CRM stand-in. GUI.Manager is the real InterfaceManager taken
     /// without its constructor (design.md); the windows' parts are done here with the task parameters
-    /// they set. Use from tests in the CrmServer collection, one per test, and dispose it.
+    /// they set. Use from tests in the CrmServer collection, one per test, and dispose it. Methods that name
+    /// a WPF type (AutomaticLogin, ItemClick_TabAddIns, ResultWindow) fail when called, and HandleError runs
+    /// only for EndpointNotFoundException (its messages are set up by the constructor).
     /// </summary>
     public sealed class JobHarness : IDisposable
     {
