@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
 using Xunit;
@@ -17,6 +18,9 @@ namespace CRMOutlookAddIn.Tests
         public string ApiKey { get; }
         public string Username { get; }
         public string Password { get; }
+        /// <summary>The seed's second user, for whom the CRM's Exchange sync is on.</summary>
+        public string OtherUsername { get; }
+        public string OtherPassword { get; }
 
         public CrmServerFixture()
         {
@@ -32,9 +36,15 @@ namespace CRMOutlookAddIn.Tests
                 var user = tables.GetProperty("crm_users")[0];
                 Username = user.GetProperty("username").GetString();
                 Password = user.GetProperty("password").GetString();
+                var other = tables.GetProperty("crm_users")[1];
+                OtherUsername = other.GetProperty("username").GetString();
+                OtherPassword = other.GetProperty("password").GetString();
             }
             m_Server = CrmServer.Server.Start(0, seed, Path.Combine(root, ".cert"));
         }
+
+        /// <summary>What the stand-in holds now (SQL over its tables, values as @p0, @p1...).</summary>
+        public List<Dictionary<string, string>> Query(string sql, params object[] args) => m_Server.Query(sql, args);
 
         public void Dispose() => m_Server.Dispose();
     }
