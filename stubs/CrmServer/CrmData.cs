@@ -173,7 +173,7 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
         #region search
         string Search(string module, string type, string fieldsJson, string conditionsJson, string order, int limit, int offset)
         {
-            string alias, source;
+            string alias, source, relModule = null;
             if (type == null)
             {
                 if (module == null || !Modules.TryGetValue(module, out var m))
@@ -185,11 +185,12 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
                 if (module == null || !Modules.TryGetValue(module, out var m) || m.Alias != "crm_activity" || !Relations.TryGetValue(type, out var r))
                     throw new SoapFault($"Unknown relation {module}/{type}");
                 alias = "crm_activity";
+                relModule = r.Module;
                 source = $"(SELECT x.*, x.crmid AS {r.Link}, a.crmid AS activityid, a.smownerid AS smownerid FROM crm_activity a " +
-                    $"JOIN crm_activity_rel rel ON rel.activityid = a.crmid AND rel.module = '{r.Module}' JOIN {r.Table} x ON x.crmid = rel.crmid)";
+                    $"JOIN crm_activity_rel rel ON rel.activityid = a.crmid AND rel.module = @p2 JOIN {r.Table} x ON x.crmid = rel.crmid)";
             }
 
-            var columns = Columns($"SELECT * FROM {source} AS {alias} LIMIT 0");
+            var columns = Columns($"SELECT * FROM {source} AS {alias} LIMIT 0", null, null, relModule);
             var fields = JsonList(fieldsJson);
             var conditions = JsonList(conditionsJson);
 
@@ -211,7 +212,7 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
                 sql += $" ORDER BY {alias}.{o.Groups[2].Value} {o.Groups[3].Value.ToUpperInvariant()}";
             sql += " LIMIT @p0 OFFSET @p1";
 
-            var rows = Rows(sql, limit, offset);
+            var rows = Rows(sql, limit, offset, relModule);
             return rows.Count == 0 ? "[]" : JsonSerializer.Serialize(rows, JsonOptions);
         }
 
@@ -495,9 +496,9 @@ CREATE TABLE crm_email_attachments (emailid INTEGER, filename TEXT, filesize INT
             return rows;
         }
 
-        HashSet<string> Columns(string sql)
+        HashSet<string> Columns(string sql, params object[] args)
         {
-            using var cmd = Command(sql, Array.Empty<object>());
+            using var cmd = Command(sql, args);
             using var reader = cmd.ExecuteReader();
             return Enumerable.Range(0, reader.FieldCount).Select(reader.GetName).ToHashSet();
         }
