@@ -14,7 +14,7 @@ namespace Microsoft.Office.Interop.Outlook
         olFolderCalendar = 9, olFolderContacts = 10, olFolderDrafts = 16
     }
 
-    public enum OlAccountType { olExchange = 0, olImap = 1, olPop3 = 2 }
+    public enum OlAccountType { olExchange = 0, olPop3 = 2 }
     public enum OlStorageIdentifierType { olIdentifyBySubject = 2 }
     public enum OlUserPropertyType { olText = 1 }
     public enum OlSensitivity { olNormal = 0, olPrivate = 2 }
@@ -63,7 +63,6 @@ namespace Microsoft.Office.Interop.Outlook
     public interface Account
     {
         string DisplayName { get; }
-        string SmtpAddress { get; }
         OlAccountType AccountType { get; }
         Store DeliveryStore { get; }
     }
@@ -166,8 +165,6 @@ namespace Microsoft.Office.Interop.Outlook
         OlRecurrenceState RecurrenceState { get; }
         void Save();
         void Delete();
-        object Move(MAPIFolder DestFldr);
-        void Display(object Modal = null);
     }
 
     public interface MailItem : ItemEvents_10_Event
@@ -185,8 +182,6 @@ namespace Microsoft.Office.Interop.Outlook
         Attachments Attachments { get; }
         void Save();
         void Delete();
-        object Move(MAPIFolder DestFldr);
-        void Display(object Modal = null);
         void Send();
     }
 
@@ -196,10 +191,7 @@ namespace Microsoft.Office.Interop.Outlook
         UserProperties UserProperties { get; }
         string FirstName { get; set; }
         string LastName { get; set; }
-        string FullName { get; }
         string Email1Address { get; set; }
-        string Email2Address { get; set; }
-        string Email3Address { get; set; }
         /// <summary>"Full Name (address)", made from the name and Email1Address.</summary>
         string Email1DisplayName { get; }
         string MobileTelephoneNumber { get; set; }

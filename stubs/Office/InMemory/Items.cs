@@ -37,8 +37,6 @@ namespace Microsoft.Office.Interop.Outlook.InMemory
 
         public virtual void Save() { App.SaveItem(this); }
         public void Delete() { App.DeleteItem(this); }
-        public object Move(MAPIFolder DestFldr) { return App.MoveItem(this, (MemFolder)DestFldr); }
-        public void Display(object Modal = null) { App.OpenInspector(this); }
 
         /// <summary>Caller holds the lock.</summary>
         internal void MarkSaved(DateTime time)
