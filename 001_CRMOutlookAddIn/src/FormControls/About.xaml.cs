@@ -31,7 +31,7 @@ namespace CRMOutlookAddIn.FormControls
 
         private void Hyperlink_Click(object sender, RoutedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.vendor-site.example");
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("https://www.vendor-site.example") { UseShellExecute = true });
         }
         
         private void Close_Click(object sender, RoutedEventArgs e)
