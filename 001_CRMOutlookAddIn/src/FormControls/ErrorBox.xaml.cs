@@ -18,7 +18,14 @@ namespace CRMOutlookAddIn.FormControls
 
             // Closes the box 5000 ms after it is created.
             t = new Timer(5000);
+            t.AutoReset = false;
             t.Elapsed += CloseTimerElapsed;
+            this.Closed += (s, e) =>
+            {
+                t.Elapsed -= CloseTimerElapsed;
+                t.Stop();
+                t.Dispose();
+            };
             t.Start();
         }
 
