@@ -64,6 +64,7 @@ namespace CRMOutlookAddIn.FormControls
         private void iLogIn_Click(object sender, RoutedEventArgs e)
         {
             String password = iPassword.Password;
+            iSaveConfig.Username = iUserName.Text;
             // The password is kept in the config only when RememberPassword is set; otherwise it
             // is blanked. The typed password is always passed separately to the task.
             if (iSaveConfig.RememberPassword)
