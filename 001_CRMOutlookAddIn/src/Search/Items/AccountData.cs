@@ -196,7 +196,7 @@ namespace CRMOutlookAddIn.Search.Items
                         string ids = new string(array[0].Where(c => char.IsDigit(c) || c == ',').ToArray());
                         search_text = array[1];
                         search_sql = Utility.ToSqlString(search_text);
-                        searchParams.Conditions = new string[] { "(accountname LIKE '%" + search_sql + "%' OR crm_account.email1 LIKE '%" + search_sql + "%' OR crmid in (" + ids + "))" };
+                        searchParams.Conditions = new string[] { "(accountname LIKE '%" + search_sql + "%' OR crm_account.email1 LIKE '%" + search_sql + "%'" + (ids.Any(char.IsDigit) ? " OR crmid in (" + ids + ")" : "") + ")" };
                         searchParams.SortOrder = new CrmSortOrder("crm_account.accountid", SearchOrder.DESC);
                     }
                     else

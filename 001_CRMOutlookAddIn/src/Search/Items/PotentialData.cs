@@ -169,7 +169,7 @@ namespace CRMOutlookAddIn.Search.Items
                         search_sql = Utility.ToSqlString(search_text);
                         // potential_no must match the whole text exactly, while the name matches
                         // any part of it.
-                        searchParams.Conditions = new string[] { "(potentialname LIKE '%" + search_sql + "%' OR potential_no='" + search_sql + "' OR crm_potential.accountid in (" + ids + "))" };
+                        searchParams.Conditions = new string[] { "(potentialname LIKE '%" + search_sql + "%' OR potential_no='" + search_sql + "'" + (ids.Any(char.IsDigit) ? " OR crm_potential.accountid in (" + ids + ")" : "") + ")" };
                         searchParams.SortOrder = new CrmSortOrder("crm_potential.accountid", SearchOrder.DESC);
                     }
                     else

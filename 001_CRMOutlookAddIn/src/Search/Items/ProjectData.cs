@@ -174,12 +174,12 @@ namespace CRMOutlookAddIn.Search.Items
                     {
                         string[] searchParts = searchArgs.SearchText.Split(new char[] { '\u07F7' }, 2);
                         // Account ids are trimmed and kept only if numeric, so " 4, x,7" becomes
-                        // "4,7". If none remain the IN list is empty.
+                        // "4,7". If none remain the account condition is left out.
                         string accountId = String.Join(",", searchParts[0].Split(',').Select((string part) => part.Trim()).Where((string part) => { int number; return int.TryParse(part, out number); }));
                         searchText = searchParts[1];
                         sqlSearch = Utility.ToSqlString(searchText);
 
-                        crmSearch.Conditions = new string[] { "(project_name LIKE '%" + sqlSearch + "%' OR project_no='" + sqlSearch + "' OR crm_projects.account_id in (" + accountId + "))" };
+                        crmSearch.Conditions = new string[] { "(project_name LIKE '%" + sqlSearch + "%' OR project_no='" + sqlSearch + "'" + (accountId.Length > 0 ? " OR crm_projects.account_id in (" + accountId + ")" : "") + ")" };
                         // Sorted by account id descending.
                         crmSearch.SortOrder = new CrmSortOrder("crm_projects.account_id", SearchOrder.DESC);
                     }

@@ -168,7 +168,7 @@ namespace CRMOutlookAddIn.Search.Items
                         search_sql = Utility.ToSqlString(search_text);
                         // quote_no must match the whole text exactly, while subject matches any
                         // part of it.
-                        searchParams.Conditions = new string[] { "(subject LIKE '%" + search_sql + "%' OR quote_no='" + search_sql + "' OR crm_quotes.accountid in (" + ids + "))" };
+                        searchParams.Conditions = new string[] { "(subject LIKE '%" + search_sql + "%' OR quote_no='" + search_sql + "'" + (ids.Any(char.IsDigit) ? " OR crm_quotes.accountid in (" + ids + ")" : "") + ")" };
                         searchParams.SortOrder = new CrmSortOrder("crm_quotes.accountid", SearchOrder.DESC);
                     }
                     else
