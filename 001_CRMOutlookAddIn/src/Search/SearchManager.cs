@@ -371,7 +371,7 @@ namespace CRMOutlookAddIn.Search
     {
         private static bool iRunning = false;
         private static bool iExiting = false;
-        private static bool iIdle = false;
+        private static bool iIdle = true;
 
         private static Thread iSearchThread = null;
         private static object iSearchLock = new object();
@@ -521,12 +521,12 @@ namespace CRMOutlookAddIn.Search
         {
             while (iRunning)
             {
-                // ClearBuffers and SaveSelection wait for this flag to become true again before
-                // they proceed.
-                iIdle = false;
-
                 lock (iSearchLock)
                 {
+                    // ClearBuffers and SaveSelection wait for this flag to become true again before
+                    // they proceed.
+                    iIdle = false;
+
                     List<string> emptysearch = new List<string>();
 
                     foreach (KeyValuePair<string, List<SearchArgs>> item in iSearch)
