@@ -244,6 +244,7 @@ namespace CRMOutlookAddIn.Synchronization
                         };
                         outlookFolder.AddChild(item);
                     }
+                    EnumerateFolders(child, itemType, outlookFolder);
                 }
             }
         }
