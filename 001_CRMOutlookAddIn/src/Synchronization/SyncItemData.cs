@@ -183,7 +183,7 @@ namespace CRMOutlookAddIn.Synchronization
         {
             // Minutes are the finest unit kept; seconds are dropped, so values that differ only in
             // seconds match.
-            iStartDate = start.ToString("yyyy-MM-dd HH:mm").Trim();
+            iStartDate = start.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture).Trim();
         }
 
         public DateTime GetStartDate()
@@ -195,7 +195,7 @@ namespace CRMOutlookAddIn.Synchronization
 
         public void SetDueDate(DateTime end)
         {
-            iDueDate = end.ToString("yyyy-MM-dd HH:mm").Trim();
+            iDueDate = end.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture).Trim();
         }
 
         public DateTime GetDueDate()
