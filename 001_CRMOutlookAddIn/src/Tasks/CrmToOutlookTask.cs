@@ -345,10 +345,23 @@ namespace CRMOutlookAddIn.Tasks
                     // Collission or the item is from another user, in that case just delete the item
                     foreach (OutlookItem outlookItem in unknownItem.Value)
                     {
-                        // This path skips the ValidOperation check and has no per-item try, so a
-                        // failure here ends the whole task through the outer handler.
-                        outlookItem.OutlookDelete();
-                        iDeletes++;
+                        // Deletes follow the same ValidOperation check and per-item error handling
+                        // as the deleted-entity path above.
+                        try
+                        {
+                            if (OutlookManager.ValidOperation(outlookItem, iCrmModifyDeleteItems) == true)
+                            {
+                                outlookItem.OutlookDelete();
+                                iDeletes++;
+                            }
+                        }
+                        catch (Exception e)
+                        {
+                            SentryEvent sentryEvent = new SentryEvent(e);
+                            sentryEvent.Message = new SentryMessage("CrmToOutlook.TryToDelete Failure", new string[] { outlookItem.Identity });
+                            SentryManager.Send(sentryEvent);
+                            iErrors++;
+                        }
                     }
                 }
             }
