@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.ServiceModel;
 using System.Threading;
 using CRMOutlookAddIn.Interface;
@@ -185,6 +186,16 @@ namespace CRMOutlookAddIn.Tests
             // The picklists come with Preferences: until then the setup is not complete.
             Assert.False(config.IsValid());
             Assert.False(GUI.TabAddIns.LoginMode.Enabled);
+        }
+
+        [Fact]
+        public void CrmSetup_CalendarBelowTheDefaultOne_IsListedAndBound()
+        {
+            MAPIFolder team = m_AddIn.Calendar.Folders.Add("Team");
+            OutlookFolder listed = FolderManager.GetActiveFolders()[0].GetAllChilds().Single(f => f.EntryID == team.EntryID);
+
+            Assert.Null(m_AddIn.SaveSetup(calendar: listed).Error);
+            Assert.Equal(team.EntryID, Default.Config.CalendarFolderId);
         }
 
         [Fact]

@@ -78,11 +78,11 @@ namespace CRMOutlookAddIn.Tests
         }
 
         /// <summary>The ribbon's CrmToOutlook button.</summary>
-        void CrmToOutlook()
+        void CrmToOutlook(Config config = null)
         {
             GUI.Manager.SetLockCrmToOutlook(true);
             Status.LastCrmToOutlookTask = "";
-            m_AddIn.Run(new CrmToOutlookTask { Params = { ["Config"] = Default.LoadConfig(), ["ItemType"] = ItemType.Appointment, ["Manual"] = true } });
+            m_AddIn.Run(new CrmToOutlookTask { Params = { ["Config"] = config ?? Default.LoadConfig(), ["ItemType"] = ItemType.Appointment, ["Manual"] = true } });
             Assert.NotEqual("", Status.LastCrmToOutlookTask);
             Assert.False(GUI.CrmToOutlookLocked);
         }
@@ -415,6 +415,24 @@ namespace CRMOutlookAddIn.Tests
             Assert.Equal("Time zone changed", Record(item).subject);
         }
 
+        /// <summary>Under Finnish settings (time separator '.') the times still go in the CRM's format.</summary>
+        [Fact]
+        public void OutlookToCrm_FinnishCulture_SendsTheTimesInTheCrmFormat()
+        {
+            LogIn();
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("fi-FI");
+            try
+            {
+                var item = NewAppointment("Finnish", 1, 9);
+                OutlookToCrm();
+                Assert.Equal((CrmTime(1, 9), CrmTime(1, 10)), (Record(item).start_date, Record(item).due_date));
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
+        }
+
         [Fact]
         public void PrivateSync2_PrivateItemsStayOnTheirSide()
         {
@@ -449,6 +467,23 @@ namespace CRMOutlookAddIn.Tests
 
             OutlookToCrm();
             Assert.Equal(At(20, 9), Appointment(moved.id).Start);
+        }
+
+        /// <summary>Where Preferences keep CRM changes of meetings out of Outlook, a handed-over record's appointment stays.</summary>
+        [Fact]
+        public void RecordHandedOver_CrmMayNotDeleteTheType_AppointmentStays()
+        {
+            LogIn();
+            var handedOver = NewRecord("Handed over", 1, 11);
+            CrmToOutlook();
+            UpdateRecord(handedOver.id, record => record.assigned_user_id = Default.Config.UserId + 1);
+
+            Config noDeletes = Default.LoadConfig();
+            noDeletes.CrmSettings.CrmModifyDeleteItems.Selected["All"] = false;
+            noDeletes.CrmSettings.CrmModifyDeleteItems.Selected["Meeting"] = false;
+            CrmToOutlook(noDeletes);
+
+            Assert.NotNull(Appointment(handedOver.id));
         }
 
         /// <summary>An appointment's window, as the ribbon's callbacks get it.</summary>
