@@ -14,7 +14,7 @@ using Xunit;
 namespace CRMOutlookAddIn.Tests
 {
     /// <summary>
-    /// Issue 11's jobs: log in (manual and automatic), log out (manual and forced), CRM setup,
+    /// Log in (manual and automatic), log out (manual and forced), CRM setup,
     /// preferences, unpair, and the ribbon's enabled items after each.
     /// </summary>
     [Collection(CrmServerCollection.Name)]

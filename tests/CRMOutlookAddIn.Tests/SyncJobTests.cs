@@ -19,7 +19,7 @@ using Xunit;
 namespace CRMOutlookAddIn.Tests
 {
     /// <summary>
-    /// The calendar sync jobs (gaps/jobs.md J4, J8-J11, J14, J15) through TaskManager against the in-memory
+    /// The calendar sync jobs through TaskManager against the in-memory
     /// Outlook and the CRM stand-in, and the rules they rest on. The stand-in is shared by all tests, so each
     /// test makes its own CRM records and removes what it made.
     /// </summary>
