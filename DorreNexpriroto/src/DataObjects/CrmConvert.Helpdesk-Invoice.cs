@@ -675,21 +675,21 @@ namespace DorreNex.priroto.DataObjects
             {
                 // Rows are built in the order of invoice.products, so line items keep their order
                 // on the invoice; an empty list gives an empty array, not null.
-                List<CrmInvoiceManager.InventoryRow> managerInvoicequipmentRows = new List<CrmInvoiceManager.InventoryRow>();
+                List<CrmInvoiceManager.InventoryRow> managerInventoryRows = new List<CrmInvoiceManager.InventoryRow>();
                 foreach (DataObjects.InventoryRow invoiceInventoryRow in invoice.products)
                 {
                     // A new service row for each source row, so no service object is shared
                     // between two invoice lines.
-                    CrmInvoiceManager.InventoryRow managerInvoicequipmentRow = new CrmInvoiceManager.InventoryRow();
+                    CrmInvoiceManager.InventoryRow managerInventoryRow = new CrmInvoiceManager.InventoryRow();
                     //Fill with values
-                    managerInvoicequipmentRow.accounting_id = invoiceInventoryRow.accounting_id;
+                    managerInventoryRow.accounting_id = invoiceInventoryRow.accounting_id;
                     // Every nullable number on a row follows the same two-step rule: the value
                     // gets 0 when null and the paired Specified flag says whether it counts. The
                     // XmlSerializer writes a member with a Specified partner only when that flag
                     // is true. Setting one without the other either sends a false 0 or drops a
                     // real value.
-                    managerInvoicequipmentRow.agreement_period = invoiceInventoryRow.agreement_period == null ? 0 : (int)invoiceInventoryRow.agreement_period;
-                    managerInvoicequipmentRow.agreement_periodSpecified = invoiceInventoryRow.agreement_period == null ? false : true;
+                    managerInventoryRow.agreement_period = invoiceInventoryRow.agreement_period == null ? 0 : (int)invoiceInventoryRow.agreement_period;
+                    managerInventoryRow.agreement_periodSpecified = invoiceInventoryRow.agreement_period == null ? false : true;
                     //If not null
                     if (invoiceInventoryRow.custom_fields != null)
                     {
@@ -706,39 +706,39 @@ namespace DorreNex.priroto.DataObjects
                         }
                         // The service type takes arrays, so the list is copied into one after the
                         // loop. Later changes to customFields do not reach the row.
-                        managerInvoicequipmentRow.custom_fields = customFields.ToArray();
+                        managerInventoryRow.custom_fields = customFields.ToArray();
                     }
-                    managerInvoicequipmentRow.description = invoiceInventoryRow.description;
+                    managerInventoryRow.description = invoiceInventoryRow.description;
                     // discount_amount and discount_percent each carry their own flag. Either, both
                     // or neither may be sent; nothing here checks that they agree.
-                    managerInvoicequipmentRow.discount_amount = invoiceInventoryRow.discount_amount == null ? 0f : (float)invoiceInventoryRow.discount_amount;
-                    managerInvoicequipmentRow.discount_amountSpecified = invoiceInventoryRow.discount_amount == null ? false : true;
-                    managerInvoicequipmentRow.discount_percent = invoiceInventoryRow.discount_percent == null ? 0f : (float)invoiceInventoryRow.discount_percent;
-                    managerInvoicequipmentRow.discount_percentSpecified = invoiceInventoryRow.discount_percent == null ? false : true;
-                    managerInvoicequipmentRow.lineitem_id = invoiceInventoryRow.lineitem_id == null ? 0 : (int)invoiceInventoryRow.lineitem_id;
-                    managerInvoicequipmentRow.lineitem_idSpecified = invoiceInventoryRow.lineitem_id == null ? false : true;
-                    managerInvoicequipmentRow.product_code = invoiceInventoryRow.product_code;
-                    managerInvoicequipmentRow.product_id = invoiceInventoryRow.product_id;
-                    managerInvoicequipmentRow.product_name = invoiceInventoryRow.product_name;
-                    managerInvoicequipmentRow.product_name2 = invoiceInventoryRow.product_name2;
-                    managerInvoicequipmentRow.project_id = invoiceInventoryRow.project_id == null ? 0 : (int)invoiceInventoryRow.project_id;
-                    managerInvoicequipmentRow.project_idSpecified = invoiceInventoryRow.project_id == null ? false : true;
-                    managerInvoicequipmentRow.qty = invoiceInventoryRow.qty;
+                    managerInventoryRow.discount_amount = invoiceInventoryRow.discount_amount == null ? 0f : (float)invoiceInventoryRow.discount_amount;
+                    managerInventoryRow.discount_amountSpecified = invoiceInventoryRow.discount_amount == null ? false : true;
+                    managerInventoryRow.discount_percent = invoiceInventoryRow.discount_percent == null ? 0f : (float)invoiceInventoryRow.discount_percent;
+                    managerInventoryRow.discount_percentSpecified = invoiceInventoryRow.discount_percent == null ? false : true;
+                    managerInventoryRow.lineitem_id = invoiceInventoryRow.lineitem_id == null ? 0 : (int)invoiceInventoryRow.lineitem_id;
+                    managerInventoryRow.lineitem_idSpecified = invoiceInventoryRow.lineitem_id == null ? false : true;
+                    managerInventoryRow.product_code = invoiceInventoryRow.product_code;
+                    managerInventoryRow.product_id = invoiceInventoryRow.product_id;
+                    managerInventoryRow.product_name = invoiceInventoryRow.product_name;
+                    managerInventoryRow.product_name2 = invoiceInventoryRow.product_name2;
+                    managerInventoryRow.project_id = invoiceInventoryRow.project_id == null ? 0 : (int)invoiceInventoryRow.project_id;
+                    managerInventoryRow.project_idSpecified = invoiceInventoryRow.project_id == null ? false : true;
+                    managerInventoryRow.qty = invoiceInventoryRow.qty;
                     // qty is copied as is, but qty_real is optional and falls back to 0f with its
                     // flag cleared when null.
-                    managerInvoicequipmentRow.qty_real = invoiceInventoryRow.qty_real == null ? 0f : (float)invoiceInventoryRow.qty_real;
-                    managerInvoicequipmentRow.qty_realSpecified = invoiceInventoryRow.qty_real == null ? false : true;
-                    managerInvoicequipmentRow.tax_percent = invoiceInventoryRow.tax_percent == null ? 0f : (float)invoiceInventoryRow.tax_percent;
-                    managerInvoicequipmentRow.tax_percentSpecified = invoiceInventoryRow.tax_percent == null ? false : true;
-                    managerInvoicequipmentRow.unit_price = invoiceInventoryRow.unit_price;
-                    managerInvoicequipmentRow.value_period = invoiceInventoryRow.value_period == null ? 0 : (int)invoiceInventoryRow.value_period;
-                    managerInvoicequipmentRow.value_periodSpecified = invoiceInventoryRow.value_period == null ? false : true;
+                    managerInventoryRow.qty_real = invoiceInventoryRow.qty_real == null ? 0f : (float)invoiceInventoryRow.qty_real;
+                    managerInventoryRow.qty_realSpecified = invoiceInventoryRow.qty_real == null ? false : true;
+                    managerInventoryRow.tax_percent = invoiceInventoryRow.tax_percent == null ? 0f : (float)invoiceInventoryRow.tax_percent;
+                    managerInventoryRow.tax_percentSpecified = invoiceInventoryRow.tax_percent == null ? false : true;
+                    managerInventoryRow.unit_price = invoiceInventoryRow.unit_price;
+                    managerInventoryRow.value_period = invoiceInventoryRow.value_period == null ? 0 : (int)invoiceInventoryRow.value_period;
+                    managerInventoryRow.value_periodSpecified = invoiceInventoryRow.value_period == null ? false : true;
 
-                    managerInvoicequipmentRows.Add(managerInvoicequipmentRow);
+                    managerInventoryRows.Add(managerInventoryRow);
                 }
                 // Assigned only after every row is filled. An exception in any row leaves
                 // managerInvoice.products unset, not half filled.
-                managerInvoice.products = managerInvoicequipmentRows.ToArray();
+                managerInvoice.products = managerInventoryRows.ToArray();
             }
             // The shipping fields, status, subject and references are copied after products. Their
             // order does not matter because each one touches only its own member.

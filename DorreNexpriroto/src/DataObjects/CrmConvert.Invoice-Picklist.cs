@@ -19,8 +19,8 @@ namespace DorreNex.priroto.DataObjects
         {
             managerInventoryRow = new DorreNex.priroto.CrmInvoiceManager.InventoryRow();
             managerInventoryRow.accounting_id = inventoryRow.accounting_id;
-            // Line 16 creates the out object before any input is read. A null inventoryRow
-            // therefore throws here, and the caller gets no result.
+            // The out object is created before any input is read. A null inventoryRow
+            // therefore throws on the first read, and the caller gets no result.
             managerInventoryRow.agreement_period = inventoryRow.agreement_period == null ? 0 : inventoryRow.agreement_period.Value;
             // This long expression is just agreement_period.HasValue. Every "Specified" line below
             // has the same shape. Keep the flag tied to the same field as the value on the line

@@ -169,10 +169,10 @@ namespace DorreNex.priroto.DataObjects
     /// </summary>
     public static List<Project> Deserialize(List<project> managerProjects)
       {
-      List<Project> tasks = new List<Project>();
-      foreach (project managerTask in managerProjects)
-        tasks.Add(Deserialize(managerTask));
-      return tasks;
+      List<Project> projects = new List<Project>();
+      foreach (project managerProject in managerProjects)
+        projects.Add(Deserialize(managerProject));
+      return projects;
       }
 
     #endregion

@@ -294,16 +294,16 @@ namespace DorreNex.priroto.DataObjects
             // Serialize so that a round trip keeps the difference between the two.
             if (managerSalesOrder.custom_fields != null)
             {
-                List<SalesOrderCustomField> assocs = new List<SalesOrderCustomField>();
-                foreach (var cf in managerSalesOrder.custom_fields)
+                List<SalesOrderCustomField> customFields = new List<SalesOrderCustomField>();
+                foreach (var managerCustomField in managerSalesOrder.custom_fields)
                 {
-                    SalesOrderCustomField cfs = new SalesOrderCustomField();
-                    cfs.fieldlabel = cf.fieldlabel;
-                    cfs.fieldname = cf.fieldname;
-                    cfs.fieldvalue = cf.fieldvalue;
-                    assocs.Add(cfs);
+                    SalesOrderCustomField customField = new SalesOrderCustomField();
+                    customField.fieldlabel = managerCustomField.fieldlabel;
+                    customField.fieldname = managerCustomField.fieldname;
+                    customField.fieldvalue = managerCustomField.fieldvalue;
+                    customFields.Add(customField);
                 }
-                salesOrder.custom_fields = assocs;
+                salesOrder.custom_fields = customFields;
             }
             salesOrder.description = managerSalesOrder.description;
             salesOrder.duedate = managerSalesOrder.duedate;
@@ -318,43 +318,43 @@ namespace DorreNex.priroto.DataObjects
             // in step.
             if (managerSalesOrder.rows != null)
             {
-                List<OrderProductRow> asps = new List<OrderProductRow>();
-                foreach (var sp in managerSalesOrder.rows)
+                List<OrderProductRow> rows = new List<OrderProductRow>();
+                foreach (var managerRow in managerSalesOrder.rows)
                 {
-                    OrderProductRow sps = new OrderProductRow();
-                    sps.accounting_id = sp.accounting_id;
-                    sps.agreement_period = sp.agreement_period;
-                    if (sp.custom_fields != null)
+                    OrderProductRow row = new OrderProductRow();
+                    row.accounting_id = managerRow.accounting_id;
+                    row.agreement_period = managerRow.agreement_period;
+                    if (managerRow.custom_fields != null)
                     {
-                        List<OrderProductRowCustomField> cfffs = new List<OrderProductRowCustomField>();
-                        foreach (var cff in sp.custom_fields)
+                        List<OrderProductRowCustomField> rowCustomFields = new List<OrderProductRowCustomField>();
+                        foreach (var managerCustomField in managerRow.custom_fields)
                         {
-                            OrderProductRowCustomField cffs = new OrderProductRowCustomField();
-                            cffs.fieldlabel = cff.fieldlabel;
-                            cffs.fieldname = cff.fieldname;
-                            cffs.fieldvalue = cff.fieldvalue;
-                            cfffs.Add(cffs);
+                            OrderProductRowCustomField customField = new OrderProductRowCustomField();
+                            customField.fieldlabel = managerCustomField.fieldlabel;
+                            customField.fieldname = managerCustomField.fieldname;
+                            customField.fieldvalue = managerCustomField.fieldvalue;
+                            rowCustomFields.Add(customField);
                         }
-                        sps.custom_fields = cfffs;
+                        row.custom_fields = rowCustomFields;
                     }
                     // Float amounts come back as nullable floats, gated by their flags exactly as
                     // the order-level fields are.
-                    sps.custom_provision = ((!sp.custom_provisionSpecified) ? (float?)null : (float)sp.custom_provision);
-                    sps.description = sp.description;
-                    sps.discount_amount = ((!sp.discount_amountSpecified) ? (float?)null : (float)sp.discount_amount);
-                    sps.discount_percent = ((!sp.discount_percentSpecified) ? (float?)null : (float)sp.discount_percent);
-                    sps.lineitem_id = ((!sp.lineitem_idSpecified) ? (int?)null : (int)sp.lineitem_id);
-                    sps.product_provision = ((!sp.product_provisionSpecified) ? (float?)null : (float)sp.product_provision);
-                    sps.productid = sp.productid;
-                    sps.qty = sp.qty;
-                    sps.qty_real = ((!sp.qty_realSpecified) ? (float?)null : (float)sp.qty_real);
-                    sps.status = sp.status;
-                    sps.tax_percent = ((!sp.tax_percentSpecified) ? (float?)null : (float)sp.tax_percent);
-                    sps.unit_price = sp.unit_price;
-                    sps.value_period = sp.value_period;
-                    asps.Add(sps);
+                    row.custom_provision = ((!managerRow.custom_provisionSpecified) ? (float?)null : (float)managerRow.custom_provision);
+                    row.description = managerRow.description;
+                    row.discount_amount = ((!managerRow.discount_amountSpecified) ? (float?)null : (float)managerRow.discount_amount);
+                    row.discount_percent = ((!managerRow.discount_percentSpecified) ? (float?)null : (float)managerRow.discount_percent);
+                    row.lineitem_id = ((!managerRow.lineitem_idSpecified) ? (int?)null : (int)managerRow.lineitem_id);
+                    row.product_provision = ((!managerRow.product_provisionSpecified) ? (float?)null : (float)managerRow.product_provision);
+                    row.productid = managerRow.productid;
+                    row.qty = managerRow.qty;
+                    row.qty_real = ((!managerRow.qty_realSpecified) ? (float?)null : (float)managerRow.qty_real);
+                    row.status = managerRow.status;
+                    row.tax_percent = ((!managerRow.tax_percentSpecified) ? (float?)null : (float)managerRow.tax_percent);
+                    row.unit_price = managerRow.unit_price;
+                    row.value_period = managerRow.value_period;
+                    rows.Add(row);
                 }
-                salesOrder.rows = asps;
+                salesOrder.rows = rows;
             }
             // salescommission is restored as null when its flag is false.
             salesOrder.salescommission = ((!managerSalesOrder.salescommissionSpecified) ? (float?)null : (float)managerSalesOrder.salescommission);
@@ -409,16 +409,16 @@ namespace DorreNex.priroto.DataObjects
             orderProductRow.agreement_period = managerOrderProductRow.agreement_period;
             if (managerOrderProductRow.custom_fields != null)
             {
-                List<OrderProductRowCustomField> alpripfs = new List<OrderProductRowCustomField>();
-                foreach (var mlpripf in managerOrderProductRow.custom_fields)
+                List<OrderProductRowCustomField> customFields = new List<OrderProductRowCustomField>();
+                foreach (var managerCustomField in managerOrderProductRow.custom_fields)
                 {
-                    OrderProductRowCustomField lpripf = new OrderProductRowCustomField();
-                    lpripf.fieldlabel = mlpripf.fieldlabel;
-                    lpripf.fieldname = mlpripf.fieldname;
-                    lpripf.fieldvalue = mlpripf.fieldvalue;
-                    alpripfs.Add(lpripf);
+                    OrderProductRowCustomField customField = new OrderProductRowCustomField();
+                    customField.fieldlabel = managerCustomField.fieldlabel;
+                    customField.fieldname = managerCustomField.fieldname;
+                    customField.fieldvalue = managerCustomField.fieldvalue;
+                    customFields.Add(customField);
                 }
-                orderProductRow.custom_fields = alpripfs;
+                orderProductRow.custom_fields = customFields;
             }
             orderProductRow.custom_provision = ((!managerOrderProductRow.custom_provisionSpecified) ? (float?)null : (float)managerOrderProductRow.custom_provision);
             orderProductRow.description = managerOrderProductRow.description;

@@ -333,10 +333,9 @@ namespace DorreNex.priroto.DataObjects
             if (managerSalesOrgNode.children != null)
             {
                 var list = new List<SalesOrgNode>();
-                foreach (var node2 in managerSalesOrgNode.children)
+                foreach (var managerChild in managerSalesOrgNode.children)
                 {
-                    var item = Deserialize(node2);
-                    list.Add(item);
+                    list.Add(Deserialize(managerChild));
                 }
                 salesOrgNode.children = list;
             }
@@ -354,9 +353,9 @@ namespace DorreNex.priroto.DataObjects
             List<CrmUserManager.SalesOrgNode> managerSalesOrgNodes)
         {
             var list = new List<SalesOrgNode>();
-            foreach (var node2 in managerSalesOrgNodes)
+            foreach (var managerNode in managerSalesOrgNodes)
             {
-                list.Add(Deserialize(node2));
+                list.Add(Deserialize(managerNode));
             }
             return list;
         }

@@ -508,9 +508,9 @@ namespace DorreNex.priroto.Manager
 
                 string crmResult = "";
                 if (type == null)
-                    crmResult = iCrmSearchManager.extendedSearchLimit(m_Session.CrmSearchManagerSession, search.Module.ToString(), jsonFields, jsonConditions, search.GetSortOrder(), (int)search.Limit, (int)offset);
+                    crmResult = iCrmSearchManager.extendedSearchLimit(m_Session.CrmSearchManagerSession, search.Module.ToString(), jsonFields, jsonConditions, search.GetSortOrder(), (int)search.Limit, offset);
                 else
-                    crmResult = iCrmSearchManager.extendedSearchRelations(m_Session.CrmSearchManagerSession, search.Module.ToString(), type, jsonFields, jsonConditions, search.GetSortOrder(), (int)search.Limit, (int)offset);
+                    crmResult = iCrmSearchManager.extendedSearchRelations(m_Session.CrmSearchManagerSession, search.Module.ToString(), type, jsonFields, jsonConditions, search.GetSortOrder(), (int)search.Limit, offset);
 
                 // An empty result ("[]") is not parsed and gives an empty list.
                 if (crmResult != "[]")
@@ -887,8 +887,7 @@ namespace DorreNex.priroto.Manager
                 criteria.limit = limit;
                 criteria.offset = offset;
                 criteria.value = value;
-                var result = CrmConvert.Deserialize(iCrmAccountManager.searchAccounts(m_Session.CrmAccountManagerSession, criteria).ToList());
-                return result;
+                return CrmConvert.Deserialize(iCrmAccountManager.searchAccounts(m_Session.CrmAccountManagerSession, criteria).ToList());
 
             }
             catch (FaultException ex)
