@@ -208,22 +208,22 @@ namespace CRMOutlookAddIn.FormControls
                 else
                 {
                     //Remove apikey for the messenger
-                    StringBuilder newSig = new StringBuilder();
+                    StringBuilder maskedKey = new StringBuilder();
                     // For example, a 10-character key ending in "hij" shows as "*******hij". A key
                     // of three characters or fewer shows unmasked.
                     for (int i = 0; i < apiKey.Length; i++)
                     {
                         if (i < apiKey.Length - 3)
                         {
-                            newSig.Append('*');
+                            maskedKey.Append('*');
                         }
                         else
                         {
-                            newSig.Append(apiKey[i]);
+                            maskedKey.Append(apiKey[i]);
                         }
                     }
                     apiKey = null;
-                    this.ApiKey.Text = newSig.ToString();
+                    this.ApiKey.Text = maskedKey.ToString();
                 }
             }
         }

@@ -8,7 +8,7 @@ namespace CRMOutlookAddIn.FormControls
 {
     public partial class ErrorBox : WindowBase
     {
-        private Timer t;
+        private Timer iCloseTimer;
 
         public ErrorBox(String userMessage)
         {
@@ -17,16 +17,16 @@ namespace CRMOutlookAddIn.FormControls
             this.ErrorText.Text = userMessage;
 
             // Closes the box 5000 ms after it is created.
-            t = new Timer(5000);
-            t.AutoReset = false;
-            t.Elapsed += CloseTimerElapsed;
+            iCloseTimer = new Timer(5000);
+            iCloseTimer.AutoReset = false;
+            iCloseTimer.Elapsed += CloseTimerElapsed;
             this.Closed += (s, e) =>
             {
-                t.Elapsed -= CloseTimerElapsed;
-                t.Stop();
-                t.Dispose();
+                iCloseTimer.Elapsed -= CloseTimerElapsed;
+                iCloseTimer.Stop();
+                iCloseTimer.Dispose();
             };
-            t.Start();
+            iCloseTimer.Start();
         }
 
         private void Close_Click(object sender, RoutedEventArgs e)

@@ -118,8 +118,8 @@ namespace CRMOutlookAddIn.FormControls
         {
             var crmSettings = iSaveConfig.CrmSettings;
             var pickListLanguage = crmSettings.PickListLanguage;
-            var availableLanguages = Utility.EnumToDictionary(typeof (Language));
-            var accLanguages = crmSettings.GetPickListLanguages();
+            var addInLanguages = Utility.EnumToDictionary(typeof (Language));
+            var pickListLanguages = crmSettings.GetPickListLanguages();
             var emptyValue = PreferencesWindow.EmptyBox.Label;
 
             Title = PreferencesWindow.Title.Label;
@@ -134,8 +134,8 @@ namespace CRMOutlookAddIn.FormControls
             CreateBinding(iAutomaticLogin, iSaveConfig, "AutomaticLogin", ToggleButton.IsCheckedProperty);
             CreateBinding(iAddInLanguageLabel, PreferencesWindow.AddInLanguage, BindingType.Label);
             CreateBinding(iPicklistsLanguageLabel, PreferencesWindow.PicklistsLanguage, BindingType.Label);
-            CreateBinding(iAddInLanguage, availableLanguages, iSaveConfig, "AddInLanguage");
-            CreateBinding(iPicklistsLanguage, accLanguages, crmSettings, "PickListLanguage");
+            CreateBinding(iAddInLanguage, addInLanguages, iSaveConfig, "AddInLanguage");
+            CreateBinding(iPicklistsLanguage, pickListLanguages, crmSettings, "PickListLanguage");
 
             CreateBinding(iEnableSync, PreferencesWindow.EnableSync, BindingType.CheckBox);
             CreateBinding(iCreateContacts, PreferencesWindow.CreateContacts, BindingType.CheckBox);

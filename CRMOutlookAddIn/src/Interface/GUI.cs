@@ -58,13 +58,13 @@ namespace CRMOutlookAddIn.Interface
         {
             // Every public field of ItemContainer must hold an ItemBase; any other field type
             // fails this cast at runtime, and a null field throws when its items are read.
-            FieldInfo[] f = ItemContainer.GetType().GetFields();
+            FieldInfo[] fields = ItemContainer.GetType().GetFields();
 
-            foreach (FieldInfo fi in f)
+            foreach (FieldInfo field in fields)
             {
-                ItemBase ib = (ItemBase)fi.GetValue(ItemContainer);
+                ItemBase itemBase = (ItemBase)field.GetValue(ItemContainer);
 
-                foreach (ItemField itemField in ib.GetItemFields())
+                foreach (ItemField itemField in itemBase.GetItemFields())
                 {
                     itemField.Enabled = false;
                 }
@@ -193,7 +193,7 @@ namespace CRMOutlookAddIn.Interface
         {
             // Reads a resource named after the enum value, e.g. Language.Finnish loads
             // "Finnish.json" from Translates.
-            string s = Utility.GetResourcesText("Translates", language + ".json");
+            string json = Utility.GetResourcesText("Translates", language + ".json");
 
             // Pick lists are cleared before deserializing and rebuilt after labels are copied;
             // UpdatePickLists relies on the new labels being in place.
@@ -201,7 +201,7 @@ namespace CRMOutlookAddIn.Interface
 
             // Only labels are taken from this temporary container; the live ItemContainer keeps
             // its own item objects.
-            ItemContainer tempContainer = JsonConvert.DeserializeObject<ItemContainer>(s);
+            ItemContainer tempContainer = JsonConvert.DeserializeObject<ItemContainer>(json);
 
             ItemContainer.CopyLabels(tempContainer);
             ItemContainer.UpdatePickLists();

@@ -228,9 +228,9 @@ namespace CRMOutlookAddIn.Search
 
             if (relations != null)
             {
-                foreach (KeyValuePair<string, bool> userClass in relations.Selected)
+                foreach (KeyValuePair<string, bool> relation in relations.Selected)
                 {
-                    Relations.Add(userClass.Key, userClass.Value);
+                    Relations.Add(relation.Key, relation.Value);
                 }
             }
         }

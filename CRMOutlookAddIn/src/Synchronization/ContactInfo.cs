@@ -89,12 +89,12 @@ namespace CRMOutlookAddIn.Synchronization
                 {
                     // Slots that went hidden are reused and start enabled. Since there are at most
                     // 20 items and 20 slots, a free slot is always found.
-                    MailContact cc = iContacts.Values.FirstOrDefault(contact => !contact.Visible);
-                    if (cc != null)
+                    MailContact freeSlot = iContacts.Values.FirstOrDefault(contact => !contact.Visible);
+                    if (freeSlot != null)
                     {
-                        cc.Email = item;
-                        cc.Enabled = true;
-                        cc.Visible = true;
+                        freeSlot.Email = item;
+                        freeSlot.Enabled = true;
+                        freeSlot.Visible = true;
                     }
                 }
             }

@@ -430,7 +430,7 @@ namespace CRMOutlookAddIn.Synchronization
                 // CrmId must have a value here; a missing one throws.
                 int crmId = calendar.CrmId.Value;
                 
-                var args2 = new CrmCalendarItemArgs()
+                var calendarArgs = new CrmCalendarItemArgs()
                 {
                     Accounts = accounts[crmId],
                     Contacts = contacts[crmId],
@@ -440,7 +440,7 @@ namespace CRMOutlookAddIn.Synchronization
                     Quotes = quotes[crmId]
                 };
 
-                var crmItem = new CrmCalendarItem(calendar, args2);
+                var crmItem = new CrmCalendarItem(calendar, calendarArgs);
                 crmItem.Data.ItemSyncType = args.ItemSyncType;
                 // Assigning by key lets a repeated crmid overwrite rather than throw.
                 returnItems[crmId] = crmItem;

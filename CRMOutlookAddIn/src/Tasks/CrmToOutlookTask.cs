@@ -91,18 +91,18 @@ namespace CRMOutlookAddIn.Tasks
                 {
                     if (IsExiting()) { return; }
 
-                    bool isNewItem = true;
+                    bool needSync = true;
 
                     // With PrivateSync 2, private Outlook items are matched but never updated or
                     // queued for deletion.
                     if (outlookItem.Private == true && iConfig.PrivateSync == 2)
                     {
-                        isNewItem = false;
+                        needSync = false;
                     }
 
                     if (outlookItem.EditMode == true)
                     {
-                        isNewItem = false;
+                        needSync = false;
                     }
 
                     // Items without a positive CRM id are skipped here; they are never updated,
@@ -118,12 +118,12 @@ namespace CRMOutlookAddIn.Tasks
 
                             // A failed update falls through but, with the id present in crmItems,
                             // does nothing more for this item.
-                            if (isNewItem == false || TryToUpdate(crmItem, outlookItem) == true)
+                            if (needSync == false || TryToUpdate(crmItem, outlookItem) == true)
                             {
                                 continue;
                             }
                         }
-                        else if (isNewItem == true)
+                        else if (needSync == true)
                         {
                             if (unknownItems.ContainsKey((int)outlookItem.CrmId) == false)
                             {

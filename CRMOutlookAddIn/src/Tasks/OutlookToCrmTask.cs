@@ -82,14 +82,14 @@ namespace CRMOutlookAddIn.Tasks
 
                 // The "Hooks" flag in the log is true when there are no hooks, which means a full
                 // run.
-                bool hookReal = false;
+                bool fullRun = false;
                 if (iHooks == null)
                 {
-                    hookReal = true;
+                    fullRun = true;
                 }
 
                 //Get all items into memory
-                Console.WriteLine("Starting OutlookToCrmTask (Manual:{0}, Hooks:{1})", this.iManual, hookReal);
+                Console.WriteLine("Starting OutlookToCrmTask (Manual:{0}, Hooks:{1})", this.iManual, fullRun);
 
                 // Window runs from midnight OutlookSyncPast days ago to the last tick of today
                 // plus OutlookSyncFuture days. For example, with 7 and 30 from the 10th, it covers
@@ -427,16 +427,16 @@ namespace CRMOutlookAddIn.Tasks
             }
 
             Dictionary<int, CrmItem> foundItems = OutlookManager.GetCrmItems(args);
-            foreach (KeyValuePair<int, CrmItem> field in foundItems)
+            foreach (KeyValuePair<int, CrmItem> foundItem in foundItems)
             {
                 // Several Outlook items can share one CRM id, and each one gets updated.
-                foreach (OutlookItem outlookItem in unknownItems[field.Key])
+                foreach (OutlookItem outlookItem in unknownItems[foundItem.Key])
                 {
                     try
                     {
-                        if (OutlookManager.ValidOperation(field.Value, iCrmModifyDeleteItems))
+                        if (OutlookManager.ValidOperation(foundItem.Value, iCrmModifyDeleteItems))
                         {
-                            field.Value.OutlookUpdate(outlookItem.OutlookBind);
+                            foundItem.Value.OutlookUpdate(outlookItem.OutlookBind);
                             iUpdates++;
                         }
                     }
@@ -444,7 +444,7 @@ namespace CRMOutlookAddIn.Tasks
                     {
                         SentryEvent evt = new SentryEvent(ex);
 
-                        evt.Message = new SentryMessage("OutlookToCrm.ResolveUpdate Failure", new string[] { field.Value.Identity, outlookItem.Identity });
+                        evt.Message = new SentryMessage("OutlookToCrm.ResolveUpdate Failure", new string[] { foundItem.Value.Identity, outlookItem.Identity });
                         SentryManager.Send(evt);
 
                         iErrors++;

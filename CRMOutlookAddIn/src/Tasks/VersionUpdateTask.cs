@@ -169,10 +169,10 @@ namespace CRMOutlookAddIn.Tasks
                     UserProperty prop = item.UserProperties.Find("CrmId", true);
                     if (prop != null && prop.Value != null)
                     {
-                        string outlookIndex = prop.Value.ToString();
-                        if (Utility.ValidCrmId(outlookIndex))
+                        string crmId = prop.Value.ToString();
+                        if (Utility.ValidCrmId(crmId))
                         {
-                            iOutlookBindings[int.Parse(outlookIndex)] = new OutlookUpdate(item.EntryID, calendarFolder.EntryID, outlookIndex);
+                            iOutlookBindings[int.Parse(crmId)] = new OutlookUpdate(item.EntryID, calendarFolder.EntryID, crmId);
                         }
                         else
                         {

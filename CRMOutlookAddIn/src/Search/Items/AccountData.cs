@@ -168,8 +168,8 @@ namespace CRMOutlookAddIn.Search.Items
                             return;
                         }
                         List<string> prifields;
-                        UserProperties userProperties1 = (UserProperties)searchArgs.Search;
-                        Utility.GetPrimaryFieldsFromProperty(userProperties1, ItemProperty.CrmAccountsJSON, out prifields);
+                        UserProperties itemProperties = (UserProperties)searchArgs.Search;
+                        Utility.GetPrimaryFieldsFromProperty(itemProperties, ItemProperty.CrmAccountsJSON, out prifields);
                         // The contact's account is joined with the stored ids, e.g. stored 12,15
                         // and contact 40 give "crmid in (12,15,40)", so the count check below
                         // always passes.
@@ -180,7 +180,7 @@ namespace CRMOutlookAddIn.Search.Items
                             searchParams.Conditions = new string[] { "crmid in (" + search_text + ")" };
                             // The tag is swapped from the contact to the item's properties after
                             // use.
-                            searchHandler.Tag = userProperties1;
+                            searchHandler.Tag = itemProperties;
                         }
                     }
                     break;

@@ -163,30 +163,30 @@ namespace CRMOutlookAddIn.Search.Items
         /// </summary>
         public override List<CrmObject> AfterCrmSearch(CrmManager crm, List<CrmObject> results)
         {
-            Dictionary<string, List<CrmObject>> accounts = new Dictionary<string, List<CrmObject>>();
+            Dictionary<string, List<CrmObject>> contactsByAccountId = new Dictionary<string, List<CrmObject>>();
             foreach (CrmObject crmObject in results)
             {
                 crmObject.Fields["accountname"] = "";
                 string accountId = crmObject.Fields["accountid"];
                 if (!String.IsNullOrEmpty(accountId))
                 {
-                    if (!accounts.ContainsKey(accountId)) accounts[accountId] = new List<CrmObject>();
-                    accounts[accountId].Add(crmObject);
+                    if (!contactsByAccountId.ContainsKey(accountId)) contactsByAccountId[accountId] = new List<CrmObject>();
+                    contactsByAccountId[accountId].Add(crmObject);
                 }
             }
-            if (accounts.Count > 0)
+            if (contactsByAccountId.Count > 0)
             {
                 CrmSearch crmSearch = new CrmSearch
                 {
                     Module = Module.Accounts,
                     Fields = new string[] { "crmid", "accountname" },
-                    Conditions = new string[] { String.Format("crmid in ({0})", String.Join(",", accounts.Keys)) }
+                    Conditions = new string[] { String.Format("crmid in ({0})", String.Join(",", contactsByAccountId.Keys)) }
                 };
                 foreach (CrmObject account in crm.ExtendedSearch(crmSearch))
                 {
                     string accountId = account.Fields["crmid"];
                     // Each returned account crmid must be a sent key, or the lookup throws.
-                    foreach (CrmObject contactObject in accounts[accountId]) contactObject.Fields["accountname"] = account.Fields["accountname"];
+                    foreach (CrmObject contactObject in contactsByAccountId[accountId]) contactObject.Fields["accountname"] = account.Fields["accountname"];
                 }
             }
             return results;
@@ -239,15 +239,15 @@ namespace CRMOutlookAddIn.Search.Items
             {
                 int count = contacts.Count;
                 if (count == 0) return;
-                string[] searchTypes = new string[contacts.Count];
-                SearchArgs[] searchArgss = new SearchArgs[contacts.Count];
+                string[] searchNames = new string[contacts.Count];
+                SearchArgs[] searchArgsArray = new SearchArgs[contacts.Count];
                 for (int x = 0; x < contacts.Count; x++)
                 {
-                    searchTypes[x] = "AccountData";
-                    searchArgss[x] = new SearchArgs(new Dictionary<string, bool>(), "BindContacts", userProperties, SearchType.Binding, false, windowIndex);
-                    searchArgss[x].Tag = contacts[x];
+                    searchNames[x] = "AccountData";
+                    searchArgsArray[x] = new SearchArgs(new Dictionary<string, bool>(), "BindContacts", userProperties, SearchType.Binding, false, windowIndex);
+                    searchArgsArray[x].Tag = contacts[x];
                 }
-                SearchManager.AddSearch(searchTypes, searchArgss, count);
+                SearchManager.AddSearch(searchNames, searchArgsArray, count);
             }
         }
 

@@ -211,33 +211,33 @@ namespace CRMOutlookAddIn.Search.Items
         /// </summary>
         public override List<CrmObject> AfterCrmSearch(CrmManager crm, List<CrmObject> results)
         {
-            Dictionary<string, List<CrmObject>> accounts = new Dictionary<string, List<CrmObject>>();
+            Dictionary<string, List<CrmObject>> projectsByAccountId = new Dictionary<string, List<CrmObject>>();
             foreach (CrmObject crmObject in results)
             {
                 crmObject.Fields["accountname"] = "";
                 string accountId = crmObject.Fields["account_id"];
                 if (!String.IsNullOrEmpty(accountId))
                 {
-                    // Groups projects by account id so a single IN query covers all accounts, and
+                    // Groups projects by account id so a single IN query covers all projectsByAccountId, and
                     // each name is written to every project of that account.
-                    if (!accounts.ContainsKey(accountId)) accounts[accountId] = new List<CrmObject>();
-                    accounts[accountId].Add(crmObject);
+                    if (!projectsByAccountId.ContainsKey(accountId)) projectsByAccountId[accountId] = new List<CrmObject>();
+                    projectsByAccountId[accountId].Add(crmObject);
                 }
             }
-            if (accounts.Count > 0)
+            if (projectsByAccountId.Count > 0)
             {
                 CrmSearch crmSearch = new CrmSearch
                 {
                     Module = Module.Accounts,
                     Fields = new string[] { "crmid", "accountname" },
-                    Conditions = new string[] { String.Format("crmid in ({0})", String.Join(",", accounts.Keys)) }
+                    Conditions = new string[] { String.Format("crmid in ({0})", String.Join(",", projectsByAccountId.Keys)) }
                 };
                 foreach (CrmObject account in crm.ExtendedSearch(crmSearch))
                 {
                     string accountId = account.Fields["crmid"];
                     // Expects every returned crmid to match a key sent in the query; an unknown id
                     // would throw KeyNotFoundException.
-                    foreach (CrmObject projectObject in accounts[accountId]) projectObject.Fields["accountname"] = account.Fields["accountname"];
+                    foreach (CrmObject projectObject in projectsByAccountId[accountId]) projectObject.Fields["accountname"] = account.Fields["accountname"];
                 }
             }
             return results;
