@@ -3,6 +3,7 @@ using System.Windows;
 
 using CRMOutlookAddIn.Interface;
 using static CRMOutlookAddIn.Interface.GUI;
+using CRMOutlookAddIn.Settings;
 
 namespace CRMOutlookAddIn.FormControls
 {
@@ -18,9 +19,8 @@ namespace CRMOutlookAddIn.FormControls
             Title = AboutWindow.Title.Label;
 
             this.iClose.Content = AboutWindow.Close.Label;
-            // The version shown is a fixed literal, so it does not follow the assembly version and
-            // has to be edited here to change.
-            this.iVersion.Content = String.Format("Version {0}", "7.53");
+            // The version shown is Default.PROGRAM_VERSION, not the assembly version.
+            this.iVersion.Content = String.Format("Version {0}", Default.PROGRAM_VERSION);
         }
 
         private void Form_Closed(object sender, EventArgs e)

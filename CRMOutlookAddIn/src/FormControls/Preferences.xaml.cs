@@ -26,7 +26,7 @@ namespace CRMOutlookAddIn.FormControls
         {
             InitializeComponent();
 
-            iVersionNumber.Content = "Version 7.53";
+            iVersionNumber.Content = "Version " + Default.PROGRAM_VERSION;
 
             CustomGrid = iCustomGrid;
             LoadGrid = iLoadGrid;

@@ -54,7 +54,7 @@ namespace CRMOutlookAddIn.Settings
             AutomaticLogin = false;
             EnableSync = true;
             CreateContacts = false;
-            PrivateSync = 2;
+            PrivateSync = (int)SyncType.DoNotSynchronize;
             DefaultType = "EmptyType";
             OutlookSyncPast = 5;
             OutlookSyncFuture = 5;
@@ -136,7 +136,7 @@ namespace CRMOutlookAddIn.Settings
             }
 
             // A config saved under any other validation string is treated as invalid.
-            if (VersionValidation != "1.04")
+            if (VersionValidation != Default.CONFIG_VERSION)
             {
                 return false;
             }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Office.Interop.Outlook;
 using CRMOutlookAddIn.Utilities;
+using CRMOutlookAddIn.Settings;
 using System.Globalization;
 
 
@@ -37,13 +38,13 @@ namespace CRMOutlookAddIn.Synchronization
         /// <summary>
         /// The stored subject is kept, so turning Private off shows it again.
         /// </summary>
-        public string Subject { get { if (ItemSyncType == 1 && iPrivate) { return "Private"; } else { return iSubject; } } set { iSubject = (value == null) ? string.Empty : value; } }
+        public string Subject { get { if (ItemSyncType == (int)SyncType.SynchronizeWithoutContent && iPrivate) { return "Private"; } else { return iSubject; } } set { iSubject = (value == null) ? string.Empty : value; } }
 
         private string iDescription = string.Empty;
-        public string Description { get { if (ItemSyncType == 1 && iPrivate) { return null; } else { return iDescription; } } set { iDescription = (value == null) ? string.Empty : value; } }
+        public string Description { get { if (ItemSyncType == (int)SyncType.SynchronizeWithoutContent && iPrivate) { return null; } else { return iDescription; } } set { iDescription = (value == null) ? string.Empty : value; } }
 
         private string iLocation = string.Empty;
-        public string Location { get { if (ItemSyncType == 1 && iPrivate) { return null; } else { return iLocation; } } set { iLocation = (value == null) ? string.Empty : value; } }
+        public string Location { get { if (ItemSyncType == (int)SyncType.SynchronizeWithoutContent && iPrivate) { return null; } else { return iLocation; } } set { iLocation = (value == null) ? string.Empty : value; } }
 
         private string iPriority = string.Empty;
         public string Priority { get { return iPriority; } set { iPriority = (value == null) ? string.Empty : value; } }
@@ -151,7 +152,7 @@ namespace CRMOutlookAddIn.Synchronization
 
         public string GetHtmlDescription()
         {
-            if (ItemSyncType == 1 && iPrivate)
+            if (ItemSyncType == (int)SyncType.SynchronizeWithoutContent && iPrivate)
                 return null;
             else
                 return iDescription.Replace("\n", Environment.NewLine);

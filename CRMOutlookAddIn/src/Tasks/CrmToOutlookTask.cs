@@ -95,7 +95,7 @@ namespace CRMOutlookAddIn.Tasks
 
                     // With PrivateSync 2, private Outlook items are matched but never updated or
                     // queued for deletion.
-                    if (outlookItem.Private == true && iConfig.PrivateSync == 2)
+                    if (outlookItem.Private == true && iConfig.PrivateSync == (int)SyncType.DoNotSynchronize)
                     {
                         needSync = false;
                     }
@@ -145,7 +145,7 @@ namespace CRMOutlookAddIn.Tasks
 
                     // Private CRM items are never added to Outlook when PrivateSync is 2,
                     // mirroring the Outlook side above.
-                    if (crmItem.Private == true && iConfig.PrivateSync == 2)
+                    if (crmItem.Private == true && iConfig.PrivateSync == (int)SyncType.DoNotSynchronize)
                     {
                         continue;
                     }

@@ -136,7 +136,7 @@ namespace CRMOutlookAddIn.Tasks
 
                     bool needSync = true;
                     // A PrivateSync value of 2 excludes private items from syncing.
-                    if ((outlookItem.Private) && (iConfig.PrivateSync == 2))
+                    if ((outlookItem.Private) && (iConfig.PrivateSync == (int)SyncType.DoNotSynchronize))
                     {
                         needSync = false;
                     }
@@ -200,7 +200,7 @@ namespace CRMOutlookAddIn.Tasks
                     {
                         if (!TryToClearBinding(crmItem))
                         {
-                            if (!((crmItem.Private) && iConfig.PrivateSync == 2))
+                            if (!((crmItem.Private) && iConfig.PrivateSync == (int)SyncType.DoNotSynchronize))
                             {
                                 TryToDelete(crmItem);
                             }
