@@ -209,7 +209,7 @@ namespace CRMOutlookAddIn.Synchronization
                     {
                         // Recipients whose address cannot be read are silently left out. Addresses
                         // are lowercased so that duplicate removal and slot matching ignore case.
-                        string email = (string)(pa.GetProperty(SMTP).ToString());
+                        string email = pa.GetProperty(SMTP).ToString();
                         emails.Add(email.ToLower());
                     }
                     catch { }

@@ -25,7 +25,7 @@ namespace CRMOutlookAddIn.Synchronization
         {
             UserProperties = null;
 
-            CrmBind = (CrmObject)calendarItem;
+            CrmBind = calendarItem;
             CrmId = calendarItem.CrmId;
             OutlookIndex = calendarItem.Fields["activity_id_ext"];
             ModifiedTime = calendarItem.ModifiedTime;

@@ -180,8 +180,7 @@ namespace CRMOutlookAddIn.Synchronization
             SetCrmId(result.id);
             SetCrmUserId(result.assigned_user_id);
 
-            var ModifiedTime = Utilities.Utility.GetModifiedTime(crm, Module.Calendar, result.id);
-            SetCrmModifiedTime(ModifiedTime);
+            SetCrmModifiedTime(Utilities.Utility.GetModifiedTime(crm, Module.Calendar, result.id));
 
             OutlookSave();
             NeedSave = false;
@@ -204,8 +203,7 @@ namespace CRMOutlookAddIn.Synchronization
             SetCrmId(result.id);
             SetCrmUserId(result.assigned_user_id);
 
-            var ModifiedTime = Utilities.Utility.GetModifiedTime(crm, Module.Calendar, result.id);
-            SetCrmModifiedTime(ModifiedTime);
+            SetCrmModifiedTime(Utilities.Utility.GetModifiedTime(crm, Module.Calendar, result.id));
 
             OutlookSave();
             NeedSave = false;

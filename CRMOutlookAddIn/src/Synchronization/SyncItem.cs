@@ -80,8 +80,7 @@ namespace CRMOutlookAddIn.Synchronization
             {
                 // ToUniversalTime treats a value of unspecified kind as local time. A zone id
                 // missing on the machine makes this call throw.
-                var centralEuropeTime = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(OutlookLastModificationTime.ToUniversalTime(), "FLE Standard Time");
-                return centralEuropeTime;
+                return TimeZoneInfo.ConvertTimeBySystemTimeZoneId(OutlookLastModificationTime.ToUniversalTime(), "FLE Standard Time");
             }
             else
             {
@@ -103,7 +102,7 @@ namespace CRMOutlookAddIn.Synchronization
             if (UserProperties == null) { throw new Interface.CustomException(false, "GetCrmId => UserProperties is null"); }
             var data = Utility.GetProperty(UserProperties, ItemProperty.CrmId);
             if (string.IsNullOrEmpty(data)) { return null; }
-            else { return int.Parse(data.ToString()); }
+            else { return int.Parse(data); }
         }
         protected void SetCrmId(int? crmId)
         {
@@ -119,7 +118,7 @@ namespace CRMOutlookAddIn.Synchronization
             if (UserProperties == null) { throw new Interface.CustomException(false, "GetCrmUserId => UserProperties is null"); }
             var data = Utility.GetProperty(UserProperties, ItemProperty.CrmUserId);
             if (string.IsNullOrEmpty(data)) { return null; }
-            else { return int.Parse(data.ToString()); }
+            else { return int.Parse(data); }
         }
         protected void SetCrmUserId(int? userId)
         {

@@ -254,7 +254,7 @@ namespace CRMOutlookAddIn.Search.Items
         public override List<CustomSource> OfflineSearch(SearchHandler searchHandler)
         {
             List<CustomSource> results = new List<CustomSource>();
-            string conditions = (string)searchHandler.SearchParams.Conditions[0];
+            string conditions = searchHandler.SearchParams.Conditions[0];
             switch (conditions)
             {
                 case "SearchType.JSON":

@@ -247,7 +247,7 @@ namespace CRMOutlookAddIn.Search.Items
         {
             List<CustomSource> results = new List<CustomSource>();
             // Only the JSON marker is handled offline; any other condition gives an empty list.
-            if ((string)searchHandler.SearchParams.Conditions[0] == "SearchType.JSON" && searchHandler.SearchText != null)
+            if (searchHandler.SearchParams.Conditions[0] == "SearchType.JSON" && searchHandler.SearchText != null)
             {
                 string json = searchHandler.SearchText;
                 object result = null;

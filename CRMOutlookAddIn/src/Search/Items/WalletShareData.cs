@@ -140,7 +140,7 @@ namespace CRMOutlookAddIn.Search.Items
         public override List<CustomSource> OfflineSearch(SearchHandler searchHandler)
         {
             List<CustomSource> results = new List<CustomSource>();
-            if ((string)searchHandler.SearchParams.Conditions[0] == "SearchType.JSON" && searchHandler.SearchText != null)
+            if (searchHandler.SearchParams.Conditions[0] == "SearchType.JSON" && searchHandler.SearchText != null)
             {
                 string json = searchHandler.SearchText;
                 object result = null;
