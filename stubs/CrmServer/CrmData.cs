@@ -26,7 +26,7 @@ CREATE TABLE crm_contactdetails (crmid INTEGER PRIMARY KEY, accountid INTEGER, f
 CREATE TABLE crm_projects (crmid INTEGER PRIMARY KEY, project_no TEXT, project_name TEXT, account_id INTEGER);
 CREATE TABLE crm_potential (crmid INTEGER PRIMARY KEY, potential_no TEXT, potentialname TEXT, accountid INTEGER, createdtime TEXT, closingdate TEXT);
 CREATE TABLE crm_quotes (crmid INTEGER PRIMARY KEY, quote_no TEXT, subject TEXT, accountid INTEGER, createdtime TEXT, validtill TEXT);
-CREATE TABLE crm_product_cart (crmid INTEGER PRIMARY KEY, name TEXT, access_typeid INTEGER);
+CREATE TABLE crm_product_cart (crmid INTEGER PRIMARY KEY, name TEXT, access_typeid INTEGER, smownerid INTEGER);
 CREATE TABLE crm_activity (crmid INTEGER PRIMARY KEY, activity_id_ext TEXT, visibility TEXT DEFAULT 'Public', activitytype TEXT, eventstatus TEXT,
     modifiedtime TEXT, createdtime TEXT, smownerid INTEGER, subject TEXT, description TEXT, location TEXT, priority TEXT,
     date_start TEXT, time_start TEXT, due_date TEXT, time_end TEXT, c_ws_area TEXT, project_id INTEGER);

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using DorreNex.priroto;
+using DorreNex.priroto.CrmObjects.Default;
 using DorreNex.priroto.DataObjects;
 using DorreNex.priroto.Manager.Default;
 using Xunit;
@@ -50,6 +51,17 @@ namespace CRMOutlookAddIn.Tests
                 var e = Assert.ThrowsAny<FaultException>(() => crm.AuthenticateCrmUser(Login(m_Crm.Password + "x")));
 
                 Assert.Contains("Invalid username or password", e.Message);
+            }
+        }
+
+        [Fact]
+        public void ExtendedSearch_TypedRecord_KeepsTheOwnerId()
+        {
+            using (var crm = new CrmManager(m_Crm.ApiKey, m_Crm.Url))
+            {
+                var cart = crm.ExtendedSearch<CrmProductCart>(new CrmSearch { Fields = new[] { "crmid", "smownerid" }, Conditions = new[] { "crmid = 154" } }).Single();
+
+                Assert.Equal("5", cart.smownerid);
             }
         }
 

@@ -49,7 +49,7 @@ namespace DorreNex.priroto.CrmObjects
         /// Assigned To
 		/// </summary>
 		[CrmFieldName("smownerid")]
-		public bool smownerid;
+		public string smownerid;
 		/// <summary>
         /// Type
 		/// </summary>

@@ -42,12 +42,8 @@ namespace DorreNex.priroto.CrmObjects
         [CrmFieldName("smcreatorid")]
 		public int smcreatorid = 0;
 
-        /// <summary>
-        /// smownerid is a bool in this module, so false is both the default and a possible real
-        /// value. Only smownerid_exist tells them apart.
-        /// </summary>
         [CrmFieldName("smownerid")]
-		public bool smownerid = false;
+		public string smownerid = null;
 
         public bool access_typeid_exist { get { return Exist["access_typeid"]; }}
         public bool cart_no_exist { get { return Exist["cart_no"]; }}
